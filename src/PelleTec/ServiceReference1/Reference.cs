@@ -1,0 +1,550 @@
+namespace PelleTec.ServiceReference1 {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public System.IAsyncResult BeginLoadDiagnosi(string prov, string patologia, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LoadDiagnosi", new object[] {
+                        prov,
+                        patologia}, callback, asyncState);
+        }
+        
+        public PTDIAGNOSI[] EndLoadDiagnosi(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((PTDIAGNOSI[])(results[0]));
+        }
+        
+        public void LoadDiagnosiAsync(string prov, string patologia) {
+            this.LoadDiagnosiAsync(prov, patologia, null);
+        }
+        
+        public void LoadDiagnosiAsync(string prov, string patologia, object userState) {
+            if ((this.LoadDiagnosiOperationCompleted == null)) {
+                this.LoadDiagnosiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadDiagnosiOperationCompleted);
+            }
+            this.InvokeAsync("LoadDiagnosi", new object[] {
+                        prov,
+                        patologia}, this.LoadDiagnosiOperationCompleted, userState);
+        }
+        
+        private void OnLoadDiagnosiOperationCompleted(object arg) {
+            if ((this.ig != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ig(this, new LoadDiagnosiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/LoadHeaderPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public PT_Prescrizioni[] LoadHeaderPT(string prov, string idpt) {
+            object[] results = this.Invoke("LoadHeaderPT", new object[] {
+                        prov,
+                        idpt});
+            return ((PT_Prescrizioni[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginLoadHeaderPT(string prov, string idpt, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LoadHeaderPT", new object[] {
+                        prov,
+                        idpt}, callback, asyncState);
+        }
+        
+        public PT_Prescrizioni[] EndLoadHeaderPT(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((PT_Prescrizioni[])(results[0]));
+        }
+        
+        public void LoadHeaderPTAsync(string prov, string idpt) {
+            this.LoadHeaderPTAsync(prov, idpt, null);
+        }
+        
+        public void LoadHeaderPTAsync(string prov, string idpt, object userState) {
+            if ((this.LoadHeaderPTOperationCompleted == null)) {
+                this.LoadHeaderPTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadHeaderPTOperationCompleted);
+            }
+            this.InvokeAsync("LoadHeaderPT", new object[] {
+                        prov,
+                        idpt}, this.LoadHeaderPTOperationCompleted, userState);
+        }
+        
+        private void OnLoadHeaderPTOperationCompleted(object arg) {
+            if ((this.ih != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ih(this, new LoadHeaderPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/InsertNewStandardPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public StandardPT InsertNewStandardPT(string prov, string UserUniqueID, StandardPT pt) {
+            object[] results = this.Invoke("InsertNewStandardPT", new object[] {
+                        prov,
+                        UserUniqueID,
+                        pt});
+            return ((StandardPT)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginInsertNewStandardPT(string prov, string UserUniqueID, StandardPT pt, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("InsertNewStandardPT", new object[] {
+                        prov,
+                        UserUniqueID,
+                        pt}, callback, asyncState);
+        }
+        
+        public StandardPT EndInsertNewStandardPT(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((StandardPT)(results[0]));
+        }
+        
+        public void InsertNewStandardPTAsync(string prov, string UserUniqueID, StandardPT pt) {
+            this.InsertNewStandardPTAsync(prov, UserUniqueID, pt, null);
+        }
+        
+        public void InsertNewStandardPTAsync(string prov, string UserUniqueID, StandardPT pt, object userState) {
+            if ((this.InsertNewStandardPTOperationCompleted == null)) {
+                this.InsertNewStandardPTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnInsertNewStandardPTOperationCompleted);
+            }
+            this.InvokeAsync("InsertNewStandardPT", new object[] {
+                        prov,
+                        UserUniqueID,
+                        pt}, this.InsertNewStandardPTOperationCompleted, userState);
+        }
+        
+        private void OnInsertNewStandardPTOperationCompleted(object arg) {
+            if ((this.ii != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ii(this, new InsertNewStandardPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/UpdateStandardPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public StandardPT UpdateStandardPT(string prov, string UserUniqueID, StandardPT pt) {
+            object[] results = this.Invoke("UpdateStandardPT", new object[] {
+                        prov,
+                        UserUniqueID,
+                        pt});
+            return ((StandardPT)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginUpdateStandardPT(string prov, string UserUniqueID, StandardPT pt, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateStandardPT", new object[] {
+                        prov,
+                        UserUniqueID,
+                        pt}, callback, asyncState);
+        }
+        
+        public StandardPT EndUpdateStandardPT(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((StandardPT)(results[0]));
+        }
+        
+        public void UpdateStandardPTAsync(string prov, string UserUniqueID, StandardPT pt) {
+            this.UpdateStandardPTAsync(prov, UserUniqueID, pt, null);
+        }
+        
+        public void UpdateStandardPTAsync(string prov, string UserUniqueID, StandardPT pt, object userState) {
+            if ((this.UpdateStandardPTOperationCompleted == null)) {
+                this.UpdateStandardPTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateStandardPTOperationCompleted);
+            }
+            this.InvokeAsync("UpdateStandardPT", new object[] {
+                        prov,
+                        UserUniqueID,
+                        pt}, this.UpdateStandardPTOperationCompleted, userState);
+        }
+        
+        private void OnUpdateStandardPTOperationCompleted(object arg) {
+            if ((this.ij != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ij(this, new UpdateStandardPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/LoadStandardPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public StandardPT LoadStandardPT(string prov, string idpt) {
+            object[] results = this.Invoke("LoadStandardPT", new object[] {
+                        prov,
+                        idpt});
+            return ((StandardPT)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginLoadStandardPT(string prov, string idpt, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LoadStandardPT", new object[] {
+                        prov,
+                        idpt}, callback, asyncState);
+        }
+        
+        public StandardPT EndLoadStandardPT(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((StandardPT)(results[0]));
+        }
+        
+        public void LoadStandardPTAsync(string prov, string idpt) {
+            this.LoadStandardPTAsync(prov, idpt, null);
+        }
+        
+        public void LoadStandardPTAsync(string prov, string idpt, object userState) {
+            if ((this.LoadStandardPTOperationCompleted == null)) {
+                this.LoadStandardPTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadStandardPTOperationCompleted);
+            }
+            this.InvokeAsync("LoadStandardPT", new object[] {
+                        prov,
+                        idpt}, this.LoadStandardPTOperationCompleted, userState);
+        }
+        
+        private void OnLoadStandardPTOperationCompleted(object arg) {
+            if ((this.ik != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ik(this, new LoadStandardPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://pharmaservice.example/")]
+    public partial class OssigenoPTList {
+        
+        private string iDPTField;
+        
+        private string tipoPrescrizioneField;
+        
+        private string codfiscField;
+        
+        private string assistitoField;
+        
+        private string comuneField;
+        
+        private string indirizzoField;
+        
+        private string telefonoField;
+        
+        private string inizioField;
+        
+        private string fineField;
+        
+        private string ggField;
+        
+        private string ltMin_DiurneField;
+        
+        private string ore_DiurneField;
+        
+        private string ltMin_NotturneField;
+        
+        private string ore_NotturneField;
+        
+        private string litriPrescField;
+        
+        private string mcPrescField;
+        
+        private string bombolePrescField;
+        
+        private string iDProviderField;
+        
+        private string providerField;
+        
+        private string presaInCaricoField;
+        
+        private string litriErogField;
+        
+        private string mcErogField;
+        
+        private string b26500Field;
+        
+        private string b31600Field;
+        
+        private string strutturaField;
+        
+        private string specialistaField;
+        
+        private string approvatoField;
+        
+        private string attivoField;
+        
+        private string chiusoField;
+        
+        private string distrettoField;
+        
+        public string IDPT {
+            get {
+                return this.iDPTField;
+            }
+            set {
+                this.iDPTField = value;
+            }
+        }
+        
+        public string TipoPrescrizione {
+            get {
+                return this.tipoPrescrizioneField;
+            }
+            set {
+                this.tipoPrescrizioneField = value;
+            }
+        }
+        
+        public string Codfisc {
+            get {
+                return this.codfiscField;
+            }
+            set {
+                this.codfiscField = value;
+            }
+        }
+        
+        public string Assistito {
+            get {
+                return this.assistitoField;
+            }
+            set {
+                this.assistitoField = value;
+            }
+        }
+        
+        public string Comune {
+            get {
+                return this.comuneField;
+            }
+            set {
+                this.comuneField = value;
+            }
+        }
+        
+        public string Indirizzo {
+            get {
+                return this.indirizzoField;
+            }
+            set {
+                this.indirizzoField = value;
+            }
+        }
+        
+        public string Telefono {
+            get {
+                return this.telefonoField;
+            }
+            set {
+                this.telefonoField = value;
+            }
+        }
+        
+        public string Inizio {
+            get {
+                return this.inizioField;
+            }
+            set {
+                this.inizioField = value;
+            }
+        }
+        
+        public string Fine {
+            get {
+                return this.fineField;
+            }
+            set {
+                this.fineField = value;
+            }
+        }
+        
+        public string GG {
+            get {
+                return this.ggField;
+            }
+            set {
+                this.ggField = value;
+            }
+        }
+
+        public string LtMin_Diurne {
+            get {
+                return this.ltMin_DiurneField;
+            }
+            set {
+                this.ltMin_DiurneField = value;
+            }
+        }
+        
+        public string Ore_Diurne {
+            get {
+                return this.ore_DiurneField;
+            }
+            set {
+                this.ore_DiurneField = value;
+            }
+        }
+        
+        public string LtMin_Notturne {
+            get {
+                return this.ltMin_NotturneField;
+            }
+            set {
+                this.ltMin_NotturneField = value;
+            }
+        }
+        
+        public string Ore_Notturne {
+            get {
+                return this.ore_NotturneField;
+            }
+            set {
+                this.ore_NotturneField = value;
+            }
+        }
+        
+        public string LitriPresc {
+            get {
+                return this.litriPrescField;
+            }
+            set {
+                this.litriPrescField = value;
+            }
+        }
+        
+        public string McPresc {
+            get {
+                return this.mcPrescField;
+            }
+            set {
+                this.mcPrescField = value;
+            }
+        }
+        
+        public string BombolePresc {
+            get {
+                return this.bombolePrescField;
+            }
+            set {
+                this.bombolePrescField = value;
+            }
+        }
+        
+        public string IDProvider {
+            get {
+                return this.iDProviderField;
+            }
+            set {
+                this.iDProviderField = value;
+            }
+        }
+        
+        public string Provider {
+            get {
+                return this.providerField;
+            }
+            set {
+                this.providerField = value;
+            }
+        }
+        
+        public string PresaInCarico {
+            get {
+                return this.presaInCaricoField;
+            }
+            set {
+                this.presaInCaricoField = value;
+            }
+        }
+        
+        public string LitriErog {
+            get {
+                return this.litriErogField;
+            }
+            set {
+                this.litriErogField = value;
+            }
+        }
+        
+        public string McErog {
+            get {
+                return this.mcErogField;
+            }
+            set {
+                this.mcErogField = value;
+            }
+        }
+        
+        public string B26500 {
+            get {
+                return this.b26500Field;
+            }
+            set {
+                this.b26500Field = value;
+            }
+        }
+        
+        public string B31600 {
+            get {
+                return this.b31600Field;
+            }
+            set {
+                this.b31600Field = value;
+            }
+        }
+        
+        public string Struttura {
+            get {
+                return this.strutturaField;
+            }
+            set {
+                this.strutturaField = value;
+            }
+        }
+        
+        public string Specialista {
+            get {
+                return this.specialistaField;
+            }
+            set {
+                this.specialistaField = value;
+            }
+        }
+        
+        public string Approvato {
+            get {
+                return this.approvatoField;
+            }
+            set {
+                this.approvatoField = value;
+            }
+        }
+        
+        public string Attivo {
+            get {
+                return this.attivoField;
+            }
+            set {
+                this.attivoField = value;
+            }
+        }
+        
+        public string Chiuso {
+            get {
+                return this.chiusoField;
+            }
+            set {
+                this.chiusoField = value;
+            }
+        }
+
+        public string Distretto
+        {
+            get
+            {
+                return this.distrettoField;
+            }
+            set
+            {
+                this.distrettoField = value;
+            }
+        }
+    }
+}
