@@ -1,3 +1,4 @@
+using PelleTec.it.telreto.www;
 using System;
 using System.Xml.Serialization;
 

@@ -4,6 +4,9 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
+namespace PelleTec.WebService {
+using PelleTec.it.telreto.www;
+
 public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     /// <remarks/>
@@ -30,11 +33,11 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
         // If the field checked here is null when the call completes, nothing is raised. The
         // results, the error and the cancellation flag are then not passed on anywhere. Every
         // completion handler below follows the same rule with its own field.
-        if ((this.gd != null)) {
+        if ((this.FindMyPTInScadenzaMeseCompleted != null)) {
             // The cast holds because InvokeAsync always hands its completion callback an
             // InvokeCompletedEventArgs.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gd(this, new FindMyPTInScadenzaMeseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.FindMyPTInScadenzaMeseCompleted(this, new FindMyPTInScadenzaMeseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -46,7 +49,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     /// and the service may no longer bind the value. The same applies to every attributed method
     /// below.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaRegToDateByAIC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaRegToDateByAIC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public Farmaco[] FindFarmaRegToDateByAIC(string regione, string aic, string day) {
         // The operation name passed to Invoke must match this method's own name. The Begin and
         // Async forms reach the SOAP metadata on this method only through that string. The object
@@ -112,7 +115,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaRegStoricoByAIC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaRegStoricoByAIC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public Farmaco[] FindFarmaRegStoricoByAIC(string regione, string aic) {
         // Unlike FindFarmaRegToDateByAIC, this operation takes no day argument. Which records come
         // back is decided entirely by the service.
@@ -158,7 +161,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaByNome", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByNome", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public Farmaco[] FindFarmaByNome(string regione, string nome, string concedibile) {
         // concedibile is sent as a string without any check. Its accepted values are set by the
         // service, and the same applies to FindFarmaByPrincipio and FindFarmaByATC.
@@ -207,7 +210,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaByPrincipio", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByPrincipio", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public Farmaco[] FindFarmaByPrincipio(string regione, string molecola, string concedibile) {
         object[] results = this.Invoke("FindFarmaByPrincipio", new object[] {
                     regione,
@@ -254,7 +257,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaByATC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByATC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public Farmaco[] FindFarmaByATC(string regione, string atc, string concedibile) {
         object[] results = this.Invoke("FindFarmaByATC", new object[] {
                     regione,
@@ -301,7 +304,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindActivePTDDR", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindActivePTDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public ErogaPT[] FindActivePTDDR(string provincia, string codfisc, string distribuzione) {
         object[] results = this.Invoke("FindActivePTDDR", new object[] {
                     provincia,
@@ -348,7 +351,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPTDDRByDate", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTDDRByDate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public ErogaPT[] FindPTDDRByDate(string provincia, string codfisc, string distribuzione, string data, string idfarma) {
         // data and idfarma go out as plain strings. Nothing in the client parses, converts or
         // checks them, so any date format is the one the service expects.
@@ -403,7 +406,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/CalendarioErogazioniO2", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/CalendarioErogazioniO2", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public PTDaErogare[] CalendarioErogazioniO2(string prov, string idfarma, string idmedico, string data, string codfisc) {
         // The parameters run prov, idfarma, idmedico, data, codfisc. The Begin and Async forms
         // below must build their arrays in the same order, since values are matched by position
@@ -460,7 +463,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadActivePTDDR", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadActivePTDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public ErogaPT[] LoadActivePTDDR(string provincia, string PT, string distribuzione) {
         // This returns the same type as FindActivePTDDR but takes PT in the second position where
         // that method takes codfisc. Passing one in place of the other still compiles, because
@@ -510,7 +513,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindLastPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindLastPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public ErogaPT[] FindLastPT(string prov, string codfisc, string branca, string data, string idfarma) {
         object[] results = this.Invoke("FindLastPT", new object[] {
                     prov,
@@ -563,7 +566,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadPTProdotti", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPTProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public PT_Prodotti[] LoadPTProdotti(string prov, string idpt, string tipo) {
         object[] results = this.Invoke("LoadPTProdotti", new object[] {
                     prov,
@@ -610,7 +613,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ErogaPTProdotti", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaPTProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public string ErogaPTProdotti(string prov, string idfarma, string UserUniqueId, string idpt, string previsti, string note, string data) {
         // This is the only operation here that returns a string rather than an array. The client
         // passes that string through unchanged, so how success or failure is signalled in it is
@@ -676,4 +679,5 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
             this.gq(this, new ErogaPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
+}
 }

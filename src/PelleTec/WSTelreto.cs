@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
-namespace PelleTec {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -11,7 +12,7 @@ namespace PelleTec {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://pharmadata.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://telreto.it/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback PT_OssigenoPresaInCaricoOperationCompleted;

@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
-namespace PelleTec.ServiceReference {
+namespace PelleTec.it.telreto.www {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class FAR_Prodotti {

@@ -1,4 +1,5 @@
-namespace PelleTec.ServiceReference1 {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -40,7 +41,7 @@ namespace PelleTec.ServiceReference1 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/LoadHeaderPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadHeaderPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT_Prescrizioni[] LoadHeaderPT(string prov, string idpt) {
             object[] results = this.Invoke("LoadHeaderPT", new object[] {
                         prov,
@@ -79,7 +80,7 @@ namespace PelleTec.ServiceReference1 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/InsertNewStandardPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT InsertNewStandardPT(string prov, string UserUniqueID, StandardPT pt) {
             object[] results = this.Invoke("InsertNewStandardPT", new object[] {
                         prov,
@@ -121,7 +122,7 @@ namespace PelleTec.ServiceReference1 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/UpdateStandardPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT UpdateStandardPT(string prov, string UserUniqueID, StandardPT pt) {
             object[] results = this.Invoke("UpdateStandardPT", new object[] {
                         prov,
@@ -163,7 +164,7 @@ namespace PelleTec.ServiceReference1 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/LoadStandardPT", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT LoadStandardPT(string prov, string idpt) {
             object[] results = this.Invoke("LoadStandardPT", new object[] {
                         prov,
@@ -196,9 +197,9 @@ namespace PelleTec.ServiceReference1 {
         }
         
         private void OnLoadStandardPTOperationCompleted(object arg) {
-            if ((this.ik != null)) {
+            if ((this.LoadStandardPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ik(this, new LoadStandardPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadStandardPTCompleted(this, new LoadStandardPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,12 +207,15 @@ namespace PelleTec.ServiceReference1 {
             base.CancelAsync(userState);
         }
     }
+}
+
+namespace PelleTec.it.telreto.www {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://pharmaservice.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public partial class OssigenoPTList {
         
         private string iDPTField;

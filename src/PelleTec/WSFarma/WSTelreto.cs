@@ -1,4 +1,5 @@
-namespace PelleTec.WSFarma {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;

@@ -4,8 +4,11 @@ using System.Web.Services.Protocols;
 using System;
 using System.Xml.Serialization;
 
-namespace PelleTec.WSTelreTo2 {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        private GetMedicoByIdCompletedEventHandler hg;
 
         public event GetMedicoByIdCompletedEventHandler GetMedicoByIdCompleted
         {
@@ -33,6 +36,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private GetMedicoByCodiceCompletedEventHandler hh;
+
         public event GetMedicoByCodiceCompletedEventHandler GetMedicoByCodiceCompleted
         {
             add
@@ -59,6 +64,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private GetMedicoByCodFiscCompletedEventHandler hi;
+
         public event GetMedicoByCodFiscCompletedEventHandler GetMedicoByCodFiscCompleted
         {
             add
@@ -85,6 +92,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private ListaMediciCompletedEventHandler hj;
+
         public event ListaMediciCompletedEventHandler ListaMediciCompleted
         {
             add
@@ -111,6 +120,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private GraduatoriaMediciCompletedEventHandler hk;
+
         public event GraduatoriaMediciCompletedEventHandler GraduatoriaMediciCompleted
         {
             add
@@ -137,6 +148,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private GradMediciInFarmaciaCompletedEventHandler hl;
+
         public event GradMediciInFarmaciaCompletedEventHandler GradMediciInFarmaciaCompleted
         {
             add
@@ -163,6 +176,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private GraduatoriaATCCompletedEventHandler hm;
+
         public event GraduatoriaATCCompletedEventHandler GraduatoriaATCCompleted
         {
             add
@@ -189,6 +204,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private AnagraficaAssistitoCompletedEventHandler hn;
+
         public event AnagraficaAssistitoCompletedEventHandler AnagraficaAssistitoCompleted
         {
             add
@@ -215,6 +232,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private AssistitiInCaricoCompletedEventHandler ho;
+
         public event AssistitiInCaricoCompletedEventHandler AssistitiInCaricoCompleted
         {
             add
@@ -241,6 +260,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private ListaAssistibiliCompletedEventHandler hp;
+
         public event ListaAssistibiliCompletedEventHandler ListaAssistibiliCompleted
         {
             add
@@ -267,6 +288,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private UpdateAnagPazienteCompletedEventHandler hq;
+
         public event UpdateAnagPazienteCompletedEventHandler UpdateAnagPazienteCompleted
         {
             add
@@ -293,6 +316,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private InsertNewPazienteCompletedEventHandler hr;
+
         public event InsertNewPazienteCompletedEventHandler InsertNewPazienteCompleted
         {
             add
@@ -319,6 +344,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private ElencoPazientixDiagnosiCompletedEventHandler hs;
+
         public event ElencoPazientixDiagnosiCompletedEventHandler ElencoPazientixDiagnosiCompleted
         {
             add
@@ -345,6 +372,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadPatologieCompletedEventHandler ht;
+
         public event LoadPatologieCompletedEventHandler LoadPatologieCompleted
         {
             add
@@ -371,6 +400,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadPTCategorieCompletedEventHandler hu;
+
         public event LoadPTCategorieCompletedEventHandler LoadPTCategorieCompleted
         {
             add
@@ -397,6 +428,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadPTTemplateCompletedEventHandler hv;
+
         public event LoadPTTemplateCompletedEventHandler LoadPTTemplateCompleted
         {
             add
@@ -423,6 +456,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadTemplateProdCompletedEventHandler hw;
+
         public event LoadTemplateProdCompletedEventHandler LoadTemplateProdCompleted
         {
             add
@@ -449,6 +484,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadProntuarioPHTCompletedEventHandler hx;
+
         public event LoadProntuarioPHTCompletedEventHandler LoadProntuarioPHTCompleted
         {
             add
@@ -475,6 +512,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadFarmacieDDRCompletedEventHandler hy;
+
         public event LoadFarmacieDDRCompletedEventHandler LoadFarmacieDDRCompleted
         {
             add
@@ -501,6 +540,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadFarmacieCompletedEventHandler hz;
+
         public event LoadFarmacieCompletedEventHandler LoadFarmacieCompleted
         {
             add
@@ -527,6 +568,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadListaFarmacieCompletedEventHandler ia;
+
         public event LoadListaFarmacieCompletedEventHandler LoadListaFarmacieCompleted
         {
             add
@@ -553,6 +596,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private _LoadFarmaciaCompletedEventHandler ib;
+
         public event _LoadFarmaciaCompletedEventHandler _LoadFarmaciaCompleted
         {
             add
@@ -579,6 +624,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadProvidersCompletedEventHandler ic;
+
         public event LoadProvidersCompletedEventHandler LoadProvidersCompleted
         {
             add
@@ -605,6 +652,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadStruttureCompletedEventHandler ie;
+
         public event LoadStruttureCompletedEventHandler LoadStruttureCompleted
         {
             add
@@ -631,6 +680,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadDiagnosiCompletedEventHandler ig;
+
         public event LoadDiagnosiCompletedEventHandler LoadDiagnosiCompleted
         {
             add
@@ -657,6 +708,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private LoadHeaderPTCompletedEventHandler ih;
+
         public event LoadHeaderPTCompletedEventHandler LoadHeaderPTCompleted
         {
             add
@@ -683,6 +736,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private InsertNewStandardPTCompletedEventHandler ii;
+
         public event InsertNewStandardPTCompletedEventHandler InsertNewStandardPTCompleted
         {
             add
@@ -709,6 +764,8 @@ namespace PelleTec.WSTelreTo2 {
             }
         }
         
+        private UpdateStandardPTCompletedEventHandler ij;
+
         public event UpdateStandardPTCompletedEventHandler UpdateStandardPTCompleted
         {
             add

@@ -1,4 +1,5 @@
-namespace PelleTec.wstelreto {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -6,11 +7,10 @@ namespace PelleTec.wstelreto {
     using System.ComponentModel;
     
     
-    /// <remarks/>
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadAnniFlusso", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAnniFlusso", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAnniFlusso(string prov, string flusso) {
             // Invoke looks up this method's SOAP metadata by the name string, so the string must
             // stay equal to the method name. The array must list the arguments in declared order.
@@ -82,7 +82,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadStorico", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStorico", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Storico[] LoadStorico(string prov, string anno) {
             // anno travels as a string, with no numeric conversion or range check on this side.
             object[] results = this.Invoke("LoadStorico", new object[] {
@@ -127,7 +127,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadStoricoF", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStoricoF", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Storico[] LoadStoricoF(string prov, string anno, string flusso) {
             // flusso is the third element; the order of prov, anno and flusso must match the
             // declared parameters.
@@ -178,7 +178,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadPeriodi", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPeriodi", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Periodi[] LoadPeriodi() {
             // The empty array matches an operation with no parameters; Invoke expects exactly one
             // entry per declared parameter.
@@ -221,7 +221,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadBranche", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadBranche", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Branche[] LoadBranche() {
             object[] results = this.Invoke("LoadBranche", new object[0]);
             return ((Branche[])(results[0]));
@@ -259,7 +259,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadRegioni", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadRegioni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Regioni[] LoadRegioni() {
             object[] results = this.Invoke("LoadRegioni", new object[0]);
             return ((Regioni[])(results[0]));
@@ -297,7 +297,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/GetNascitaFromCodfisc", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetNascitaFromCodfisc", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DatiNascita[] GetNascitaFromCodfisc(string codice) {
             // codice is sent exactly as given. An empty or malformed value reaches the server
             // unchanged, and any rejection comes back as a fault.
@@ -342,7 +342,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/ListaComuniFromASL", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaComuniFromASL", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Comuni[] ListaComuniFromASL(string prov, string asl) {
             // prov and asl are passed through unchecked. A district the server does not know
             // yields whatever the server returns, possibly an empty array or null.
@@ -389,7 +389,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadIRC_Stadiazione", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadIRC_Stadiazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IRC_Stadiazione[] LoadIRC_Stadiazione() {
             object[] results = this.Invoke("LoadIRC_Stadiazione", new object[0]);
             return ((IRC_Stadiazione[])(results[0]));
@@ -427,7 +427,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/LoadIRC_MDFG", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadIRC_MDFG", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IRC_MDFG[] LoadIRC_MDFG() {
             object[] results = this.Invoke("LoadIRC_MDFG", new object[0]);
             return ((IRC_MDFG[])(results[0]));
@@ -465,7 +465,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/SendPTNotify", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/SendPTNotify", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SendPTNotify(string prov, string asl, string idpt, Assistito paziente, Farmacie provider) {
             // Nothing comes back from this operation. Returning normally means only that no fault
             // or transport error occurred, not that the server acted on the notification.
@@ -527,7 +527,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/_SendPTNotify", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_SendPTNotify", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void _SendPTNotify(string prov, string asl, string idpt, Assistito paziente, Farmacie provider, string notifica) {
             // This is a separate SOAP operation from SendPTNotify. The leading underscore is part
             // of the operation name on the wire, and the extra notifica value is sent as a sixth
@@ -586,7 +586,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/_SendPTNotifyEx", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_SendPTNotifyEx", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void _SendPTNotifyEx(string prov, string asl, OssigenoPTList pt, string notifica) {
             // pt is serialized whole by XmlSerializer, so its public read/write members decide
             // what reaches the server. A null pt is sent as an absent or nil element rather than
@@ -639,7 +639,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/_SendAlarmToDistretto", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_SendAlarmToDistretto", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void _SendAlarmToDistretto(string prov, string asl, OssigenoPTList pt, Distretti distretto, Farmacie provider, string notifica, string testo) {
             // The seven values must stay in declared order. distretto and provider are serialized
             // as nested elements, and testo is sent as given, with no length or content check in
@@ -702,7 +702,7 @@ namespace PelleTec.wstelreto {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharma-service.example/_PresaInCarico", RequestNamespace="https://pharma-service.example/", ResponseNamespace="https://pharma-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_PresaInCarico", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void _PresaInCarico(string prov, string asl, string IDPT) {
             // With the Wrapped parameter style, parameter names become the element names in the
             // request, so this sends an element named IDPT while the notify methods send idpt.

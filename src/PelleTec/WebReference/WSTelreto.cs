@@ -1,4 +1,5 @@
-namespace Pelletec.WebReference {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

@@ -1,4 +1,5 @@
-namespace PelleTec.ws {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -43,7 +44,7 @@ namespace PelleTec.ws {
         /// each parameter name becomes a child element name. Renaming a parameter here changes the
         /// XML the service receives, even when the C# call sites still compile.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/ErogaAir", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaAir", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AIR ErogaAir(string prov, string idpt, string idstorico, string anno, string mese, string data, string idfarma, string farmacia, string idanagass, string codfisc, string budget, string prodotti, AIRProdotti[] prodlist, string pezzi, string erogato, string idsoggetto, string documento, string datareg, string operatore) {
             // Invoke looks the operation up by this string, so it must equal the C# method name
             // and change with it. The array is positional and must follow the parameter order
@@ -167,7 +168,7 @@ namespace PelleTec.ws {
         /// prov, flusso and query travel as strings. Any format they need is defined by the
         /// service, not checked here.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/QueryProdotti", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public RicProdotti[] QueryProdotti(string prov, string flusso, string query) {
             object[] results = this.Invoke("QueryProdotti", new object[] {
                         prov,
@@ -214,7 +215,7 @@ namespace PelleTec.ws {
         /// <summary>
         /// Same wire shape as QueryProdotti, but the response is deserialized as Ricette elements.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/QueryRicette", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryRicette", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Ricette[] QueryRicette(string prov, string flusso, string query) {
             object[] results = this.Invoke("QueryRicette", new object[] {
                         prov,
@@ -261,7 +262,7 @@ namespace PelleTec.ws {
         /// anno is sent as a string here. _FAR_ProdottiErogatiMese sends its year as an int, so
         /// callers must format the value for each operation separately.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/GraduatoriaAssistiti", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaAssistiti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AssRank[] GraduatoriaAssistiti(string prov, string anno) {
             object[] results = this.Invoke("GraduatoriaAssistiti", new object[] {
                         prov,
@@ -304,7 +305,7 @@ namespace PelleTec.ws {
         /// Takes flusso where GraduatoriaAssistiti does not, so the two calls are not
         /// interchangeable even though both deal with years.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadAssRankAnni", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAssRankAnni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAssRankAnni(string prov, string flusso) {
             object[] results = this.Invoke("LoadAssRankAnni", new object[] {
                         prov,
@@ -347,7 +348,7 @@ namespace PelleTec.ws {
         /// The returned PD_StandardPT is the same type PD_ErogaPTProdottixTurno accepts as myPT, so
         /// a loaded object can be passed back to the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/PD_LoadStandardPT", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_LoadStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PD_StandardPT PD_LoadStandardPT(string prov, string idpt) {
             object[] results = this.Invoke("PD_LoadStandardPT", new object[] {
                         prov,
@@ -390,7 +391,7 @@ namespace PelleTec.ws {
         /// Five strings are sent in the order prov, idpt, idfarma, anno, mese. Swapping anno and
         /// mese still compiles and still sends a request.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/PD_ListaErogazioni", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_ListaErogazioni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PD_DDRErogazione[] PD_ListaErogazioni(string prov, string idpt, string idfarma, string anno, string mese) {
             object[] results = this.Invoke("PD_ListaErogazioni", new object[] {
                         prov,
@@ -442,7 +443,7 @@ namespace PelleTec.ws {
         /// Returns a single PD_DDRErogazione, the type PD_AggiornaErogazione accepts for its
         /// update.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/PD_LoadErogazione", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_LoadErogazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PD_DDRErogazione PD_LoadErogazione(string prov, string idricetta) {
             object[] results = this.Invoke("PD_LoadErogazione", new object[] {
                         prov,
@@ -485,7 +486,7 @@ namespace PelleTec.ws {
         /// nerogazione is an int, so it is always sent with a value and can never be null; 0 goes
         /// on the wire as 0.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/PD_LoadPTProdotti", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_LoadPTProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PDPT_Prodotti[] PD_LoadPTProdotti(string prov, string idpt, int nerogazione) {
             object[] results = this.Invoke("PD_LoadPTProdotti", new object[] {
                         prov,
@@ -531,7 +532,7 @@ namespace PelleTec.ws {
         /// myPT is serialized as a whole object graph by XmlSerializer. Every public settable
         /// member it exposes is sent, whether or not the service uses it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/PD_ErogaPTProdottixTurno", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_ErogaPTProdottixTurno", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PD_DDRErogazione PD_ErogaPTProdottixTurno(string prov, string idfarma, string UserUniqueId, PD_StandardPT myPT, int turno, string note, string data) {
             // turno is an int and goes to the service as a number, unlike data and note, which are
             // sent as written.
@@ -591,7 +592,7 @@ namespace PelleTec.ws {
         /// The operation's return value is not read, but a SOAP fault from the service is still
         /// thrown from Invoke as an exception.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/PD_AggiornaErogazione", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_AggiornaErogazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void PD_AggiornaErogazione(string prov, string UserUniqueId, PD_DDRErogazione myErogazione) {
             // The returned results array is discarded because no return value is taken from it.
             this.Invoke("PD_AggiornaErogazione", new object[] {
@@ -646,7 +647,7 @@ namespace PelleTec.ws {
         /// flusso, anno and mese are ints here, so they go on the wire as numbers, while the other
         /// operations send these values as strings.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/_FAR_ProdottiErogatiMese", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_FAR_ProdottiErogatiMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FAR_Prodotti[] _FAR_ProdottiErogatiMese(string prov, string ID, int flusso, int anno, int mese) {
             object[] results = this.Invoke("_FAR_ProdottiErogatiMese", new object[] {
                         prov,
@@ -678,6 +679,25 @@ namespace PelleTec.ws {
         /// </summary>
         public void _FAR_ProdottiErogatiMeseAsync(string prov, string ID, int flusso, int anno, int mese) {
             this._FAR_ProdottiErogatiMeseAsync(prov, ID, flusso, anno, mese, null);
+        }
+        
+        public void _FAR_ProdottiErogatiMeseAsync(string prov, string ID, int flusso, int anno, int mese, object userState) {
+            if ((this._FAR_ProdottiErogatiMeseOperationCompleted == null)) {
+                this._FAR_ProdottiErogatiMeseOperationCompleted = new System.Threading.SendOrPostCallback(this.On_FAR_ProdottiErogatiMeseOperationCompleted);
+            }
+            this.InvokeAsync("_FAR_ProdottiErogatiMese", new object[] {
+                        prov,
+                        ID,
+                        flusso,
+                        anno,
+                        mese}, this._FAR_ProdottiErogatiMeseOperationCompleted, userState);
+        }
+        
+        private void On_FAR_ProdottiErogatiMeseOperationCompleted(object arg) {
+            if ((this._FAR_ProdottiErogatiMeseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this._FAR_ProdottiErogatiMeseCompleted(this, new _FAR_ProdottiErogatiMeseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
-namespace RalbeNia.Service_VetFiu_Ossigeno {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -9,10 +10,6 @@ namespace RalbeNia.Service_VetFiu_Ossigeno {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://telreto.it/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
 		public event LoadStandardPTCompletedEventHandler LoadStandardPTCompleted;
@@ -511,9 +508,9 @@ namespace RalbeNia.Service_VetFiu_Ossigeno {
         }
         
         private void OnGetBudgetOperationCompleted(object arg) {
-            if ((this.GetBudgetCompleted != null)) {
+            if ((this.ea != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBudgetCompleted(this, new GetBudgetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ea(this, new GetBudgetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +544,9 @@ namespace RalbeNia.Service_VetFiu_Ossigeno {
         }
         
         private void OnLoadAnniOperationCompleted(object arg) {
-            if ((this.LoadAnniCompleted != null)) {
+            if ((this.eb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadAnniCompleted(this, new LoadAnniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eb(this, new LoadAnniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

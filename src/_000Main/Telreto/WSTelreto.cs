@@ -1,4 +1,5 @@
-namespace _000Main.Telreto {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System.Xml.Serialization;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -6,6 +7,8 @@ namespace _000Main.Telreto {
 
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private FindFarmaRegToDateByAICCompletedEventHandler ge;
+
         /// <summary>
         /// Unlike a field-like event, this accessor pair has no lock, so a Combine racing with a
         /// Remove from another thread can lose one of the two changes. Every event below works the
@@ -28,6 +31,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private FindFarmaRegStoricoByAICCompletedEventHandler gf;
+
         /// <summary>
         /// The history lookup by AIC keeps its handlers in a separate field from the lookup up to a
         /// date. A handler attached to one of the two never receives the completions of the other.
@@ -40,6 +45,8 @@ namespace _000Main.Telreto {
                 this.gf = ((FindFarmaRegStoricoByAICCompletedEventHandler)(System.Delegate.Remove(this.gf, value)));
             }
         }
+
+        private FindFarmaByNomeCompletedEventHandler gh;
 
         /// <summary>
         /// Each completion event has its own delegate type and its own backing field. The cast
@@ -55,6 +62,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private FindFarmaByPrincipioCompletedEventHandler gi;
+
         public event FindFarmaByPrincipioCompletedEventHandler FindFarmaByPrincipioCompleted {
             add {
                 this.gi = ((FindFarmaByPrincipioCompletedEventHandler)(System.Delegate.Combine(this.gi, value)));
@@ -64,6 +73,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private FindFarmaByATCCompletedEventHandler gj;
+
         public event FindFarmaByATCCompletedEventHandler FindFarmaByATCCompleted {
             add {
                 this.gj = ((FindFarmaByATCCompletedEventHandler)(System.Delegate.Combine(this.gj, value)));
@@ -73,6 +84,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private FindActivePTDDRCompletedEventHandler gk;
+
         /// <summary>
         /// The active therapy plan search and the search by date below keep separate handler lists.
         /// A caller that uses both calls must subscribe to both events.
@@ -86,6 +99,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private FindPTDDRByDateCompletedEventHandler gl;
+
         public event FindPTDDRByDateCompletedEventHandler FindPTDDRByDateCompleted {
             add {
                 this.gl = ((FindPTDDRByDateCompletedEventHandler)(System.Delegate.Combine(this.gl, value)));
@@ -95,6 +110,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private CalendarioErogazioniO2CompletedEventHandler gm;
+
         public event CalendarioErogazioniO2CompletedEventHandler CalendarioErogazioniO2Completed {
             add {
                 this.gm = ((CalendarioErogazioniO2CompletedEventHandler)(System.Delegate.Combine(this.gm, value)));
@@ -103,6 +120,8 @@ namespace _000Main.Telreto {
                 this.gm = ((CalendarioErogazioniO2CompletedEventHandler)(System.Delegate.Remove(this.gm, value)));
             }
         }
+
+        private LoadActivePTDDRCompletedEventHandler gn;
 
         /// <summary>
         /// Loading the active plans is a different operation from finding them above, and it raises
@@ -117,6 +136,8 @@ namespace _000Main.Telreto {
             }
         }
 
+        private FindLastPTCompletedEventHandler go;
+
         public event FindLastPTCompletedEventHandler FindLastPTCompleted {
             add {
                 this.go = ((FindLastPTCompletedEventHandler)(System.Delegate.Combine(this.go, value)));
@@ -126,6 +147,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private LoadPTProdottiCompletedEventHandler gp;
+
         public event LoadPTProdottiCompletedEventHandler LoadPTProdottiCompleted {
             add {
                 this.gp = ((LoadPTProdottiCompletedEventHandler)(System.Delegate.Combine(this.gp, value)));
@@ -135,6 +158,8 @@ namespace _000Main.Telreto {
             }
         }
 
+        private ErogaPTProdottiCompletedEventHandler gq;
+
         public event ErogaPTProdottiCompletedEventHandler ErogaPTProdottiCompleted {
             add {
                 this.gq = ((ErogaPTProdottiCompletedEventHandler)(System.Delegate.Combine(this.gq, value)));
@@ -143,6 +168,8 @@ namespace _000Main.Telreto {
                 this.gq = ((ErogaPTProdottiCompletedEventHandler)(System.Delegate.Remove(this.gq, value)));
             }
         }
+
+        private ErogaPTOssigenoCompletedEventHandler gr;
 
         /// <summary>
         /// The oxygen delivery, the delivery by cylinders and the delivery by shift each keep their
@@ -157,6 +184,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private ErogaPTOssigenoxBomboleCompletedEventHandler gs;
+
         public event ErogaPTOssigenoxBomboleCompletedEventHandler ErogaPTOssigenoxBomboleCompleted {
             add {
                 this.gs = ((ErogaPTOssigenoxBomboleCompletedEventHandler)(System.Delegate.Combine(this.gs, value)));
@@ -165,6 +194,8 @@ namespace _000Main.Telreto {
                 this.gs = ((ErogaPTOssigenoxBomboleCompletedEventHandler)(System.Delegate.Remove(this.gs, value)));
             }
         }
+
+        private ErogaPTProdottixTurnoCompletedEventHandler gt;
 
         public event ErogaPTProdottixTurnoCompletedEventHandler ErogaPTProdottixTurnoCompleted {
             add {
@@ -175,6 +206,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private ListaErogazioniO2CompletedEventHandler gu;
+
         public event ListaErogazioniO2CompletedEventHandler ListaErogazioniO2Completed {
             add {
                 this.gu = ((ListaErogazioniO2CompletedEventHandler)(System.Delegate.Combine(this.gu, value)));
@@ -184,6 +217,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private ListaErogazioniCompletedEventHandler gv;
+
         public event ListaErogazioniCompletedEventHandler ListaErogazioniCompleted {
             add {
                 this.gv = ((ListaErogazioniCompletedEventHandler)(System.Delegate.Combine(this.gv, value)));
@@ -192,6 +227,8 @@ namespace _000Main.Telreto {
                 this.gv = ((ListaErogazioniCompletedEventHandler)(System.Delegate.Remove(this.gv, value)));
             }
         }
+
+        private ListaErogazioniParaFarmaciCompletedEventHandler gw;
 
         public event ListaErogazioniParaFarmaciCompletedEventHandler ListaErogazioniParaFarmaciCompleted {
             add {
@@ -202,6 +239,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private ResetNonFatturareCompletedEventHandler gx;
+
         /// <summary>
         /// The reset and set operations for the do-not-invoice flag report their completion through
         /// separate events. A form that calls both has to listen to both.
@@ -215,6 +254,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private SetNonFatturareCompletedEventHandler gy;
+
         public event SetNonFatturareCompletedEventHandler SetNonFatturareCompleted {
             add {
                 this.gy = ((SetNonFatturareCompletedEventHandler)(System.Delegate.Combine(this.gy, value)));
@@ -223,6 +264,8 @@ namespace _000Main.Telreto {
                 this.gy = ((SetNonFatturareCompletedEventHandler)(System.Delegate.Remove(this.gy, value)));
             }
         }
+
+        private SetFatturaCompletedEventHandler gz;
 
         /// <summary>
         /// Recording an invoice completes through this event. The list of non-prescription sales
@@ -237,6 +280,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler ha;
+
         public event ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler ListaErogazioniParaFarmaciDaFatturareCompleted {
             add {
                 this.ha = ((ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler)(System.Delegate.Combine(this.ha, value)));
@@ -246,6 +291,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private CancellaErogazioneParaFarmaciCompletedEventHandler hb;
+
         /// <summary>
         /// Cancelling a non-prescription sale has its own completion event, separate from the
         /// events for recording a sale.
@@ -259,6 +306,8 @@ namespace _000Main.Telreto {
             }
         }
 
+        private ErogaParaFarmacoCompletedEventHandler hc;
+
         public event ErogaParaFarmacoCompletedEventHandler ErogaParaFarmacoCompleted {
             add {
                 this.hc = ((ErogaParaFarmacoCompletedEventHandler)(System.Delegate.Combine(this.hc, value)));
@@ -268,6 +317,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private ErogaParaFarmacoByDateCompletedEventHandler hd;
+
         /// <summary>
         /// Recording a sale by date and recording a sale for the ASP each use their own field. A
         /// handler for ErogaParaFarmacoCompleted is not called when either of these finishes.
@@ -281,6 +332,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private FindParaFarmacoCompletedEventHandler he;
+
         public event FindParaFarmacoCompletedEventHandler FindParaFarmacoCompleted {
             add {
                 this.he = ((FindParaFarmacoCompletedEventHandler)(System.Delegate.Combine(this.he, value)));
@@ -290,6 +343,8 @@ namespace _000Main.Telreto {
             }
         }
         
+        private ErogaParaFarmacoASPCompletedEventHandler hf;
+
         public event ErogaParaFarmacoASPCompletedEventHandler ErogaParaFarmacoASPCompleted {
             add {
                 this.hf = ((ErogaParaFarmacoASPCompletedEventHandler)(System.Delegate.Combine(this.hf, value)));

@@ -1,4 +1,5 @@
-namespace AIPAutofarm.telreto.it {
+namespace PelleTec.WebService {
+    using PelleTec.it.telreto.www;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -87,11 +88,11 @@ namespace AIPAutofarm.telreto.it {
         /// When this.fq is null the outcome is dropped without notice, including any error.
         /// </summary>
         private void OnAnnullaErroreFarmaciaOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.AnnullaErroreFarmaciaCompleted != null)) {
                 // Results, Error, Cancelled and UserState are passed along unchanged, so a failed
                 // call is reported through these arguments rather than thrown here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new AnnullaErroreFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AnnullaErroreFarmaciaCompleted(this, new AnnullaErroreFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +132,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindByAnagOperationCompleted(object arg) {
             // When this.fr is null, the result and any error of the call are discarded.
-            if ((this.fr != null)) {
+            if ((this.FindByAnagCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new FindByAnagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByAnagCompleted(this, new FindByAnagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +174,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindByCFOperationCompleted(object arg) {
             // When this.fs is null, the result and any error of the call are discarded.
-            if ((this.fs != null)) {
+            if ((this.FindByCFCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new FindByCFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByCFCompleted(this, new FindByCFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +216,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindFarmaOperationCompleted(object arg) {
             // When this.ft is null, the result and any error of the call are discarded.
-            if ((this.ft != null)) {
+            if ((this.FindFarmaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new FindFarmaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindFarmaCompleted(this, new FindFarmaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +262,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindFarmaByIdOperationCompleted(object arg) {
             // When this.fu is null, the result and any error of the call are discarded.
-            if ((this.fu != null)) {
+            if ((this.FindFarmaByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new FindFarmaByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindFarmaByIdCompleted(this, new FindFarmaByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +304,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFarmacoDPCbyAICOperationCompleted(object arg) {
             // When this.fv is null, the result and any error of the call are discarded.
-            if ((this.fv != null)) {
+            if ((this.FarmacoDPCbyAICCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new FarmacoDPCbyAICCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FarmacoDPCbyAICCompleted(this, new FarmacoDPCbyAICCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +344,9 @@ namespace AIPAutofarm.telreto.it {
         }
         
         private void OnFarmacoDPCbyATCOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.FarmacoDPCbyATCCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new FarmacoDPCbyATCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FarmacoDPCbyATCCompleted(this, new FarmacoDPCbyATCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +385,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFarmacoDPCbyPattivoOperationCompleted(object arg) {
             // When this.fx is null, the result and any error of the call are discarded.
-            if ((this.fx != null)) {
+            if ((this.FarmacoDPCbyPattivoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new FarmacoDPCbyPattivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FarmacoDPCbyPattivoCompleted(this, new FarmacoDPCbyPattivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +427,9 @@ namespace AIPAutofarm.telreto.it {
         }
         
         private void OnFindPTOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.FindPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new FindPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindPTCompleted(this, new FindPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +481,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindPTByFarmaciaOperationCompleted(object arg) {
             // When this.fz is null, the result and any error of the call are discarded.
-            if ((this.fz != null)) {
+            if ((this.FindPTByFarmaciaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new FindPTByFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindPTByFarmaciaCompleted(this, new FindPTByFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +529,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindPTByBrancaOperationCompleted(object arg) {
             // When this.ga is null, the result and any error of the call are discarded.
-            if ((this.ga != null)) {
+            if ((this.FindPTByBrancaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new FindPTByBrancaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindPTByBrancaCompleted(this, new FindPTByBrancaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +571,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindPTAIROperationCompleted(object arg) {
             // When this.gb is null, the result and any error of the call are discarded.
-            if ((this.gb != null)) {
+            if ((this.FindPTAIRCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new FindPTAIRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindPTAIRCompleted(this, new FindPTAIRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -622,9 +623,9 @@ namespace AIPAutofarm.telreto.it {
         
         private void OnFindMyPTByMeseOperationCompleted(object arg) {
             // When this.gc is null, the result and any error of the call are discarded.
-            if ((this.gc != null)) {
+            if ((this.FindMyPTByMeseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new FindMyPTByMeseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindMyPTByMeseCompleted(this, new FindMyPTByMeseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PelleTec.Web.Service {
+namespace PelleTec.it.telreto.www {
     using System.Xml.Serialization;
     
     

@@ -1,3 +1,5 @@
+using PelleTec.it.telreto.www;
+
 /// <remarks/>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
 public delegate void CalendarioErogazioniO2CompletedEventHandler(object sender, CalendarioErogazioniO2CompletedEventArgs e);

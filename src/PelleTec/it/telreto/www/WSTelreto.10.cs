@@ -13,7 +13,7 @@ namespace PelleTec.it.telreto.www {
         /// parameter. Those child elements take their names from the C# parameter names, so
         /// renaming prov or branca changes the XML the service receives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadPatologie", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPatologie", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Patologie[] LoadPatologie(string prov, string branca) {
             // Invoke looks up the operation by this string among the methods of this class. The
             // string must match the enclosing method's name exactly, and a mismatch fails at run
@@ -68,7 +68,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadPTCategorie", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPTCategorie", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTCATEGORIE[] LoadPTCategorie(string prov, string idpatologia) {
             // Same positional rule as LoadPatologie: prov first, then idpatologia.
             object[] results = this.Invoke("LoadPTCategorie", new object[] {
@@ -101,7 +101,7 @@ namespace PelleTec.it.telreto.www {
         /// LoadPTTemplate takes four strings that share one type. Swapping two arguments still
         /// compiles but sends each value under the wrong element name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadPTTemplate", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPTTemplate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTTEMPLATE[] LoadPTTemplate(string prov, string branca, string idtemplate, string distribuzione) {
             object[] results = this.Invoke("LoadPTTemplate", new object[] {
                         prov,
@@ -137,7 +137,7 @@ namespace PelleTec.it.telreto.www {
         /// LoadTemplateProd returns PT_Prodotti[], while LoadProntuarioPHT returns PTPRODOTTI[].
         /// They are separate types, and a result of one cannot be cast to the other.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadTemplateProd", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadTemplateProd", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT_Prodotti[] LoadTemplateProd(string prov, string idtemplate, string tipo) {
             object[] results = this.Invoke("LoadTemplateProd", new object[] {
                         prov,
@@ -167,7 +167,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadProntuarioPHT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadProntuarioPHT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTPRODOTTI[] LoadProntuarioPHT(string prov, string idpatologia, string idcategoria, string parafarmaco) {
             object[] results = this.Invoke("LoadProntuarioPHT", new object[] {
                         prov,
@@ -203,7 +203,7 @@ namespace PelleTec.it.telreto.www {
         /// LoadFarmacieDDR, LoadFarmacie, LoadListaFarmacie and LoadProviders all return
         /// Farmacie[]. Code that displays one of these results can display any of the others.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadFarmacieDDR", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadFarmacieDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie[] LoadFarmacieDDR(string prov) {
             object[] results = this.Invoke("LoadFarmacieDDR", new object[] {
                         prov});
@@ -229,7 +229,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadFarmacie", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadFarmacie", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie[] LoadFarmacie(string prov, string distretto) {
             object[] results = this.Invoke("LoadFarmacie", new object[] {
                         prov,
@@ -261,7 +261,7 @@ namespace PelleTec.it.telreto.www {
         /// The four filter strings are sent exactly as given. This proxy does no trimming or null
         /// replacement, so any empty-versus-null meaning is decided by the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadListaFarmacie", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadListaFarmacie", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie[] LoadListaFarmacie(string prov, string codice, string ragsoc, string distretto) {
             object[] results = this.Invoke("LoadListaFarmacie", new object[] {
                         prov,
@@ -297,7 +297,7 @@ namespace PelleTec.it.telreto.www {
         /// The leading underscore is part of the operation name on the service. It appears in the
         /// SOAPAction, the Invoke string and the C# method name, and all three must stay in step.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/_LoadFarmacia", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_LoadFarmacia", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie _LoadFarmacia(string prov, string idfarma) {
             object[] results = this.Invoke("_LoadFarmacia", new object[] {
                         prov,
@@ -333,7 +333,7 @@ namespace PelleTec.it.telreto.www {
         /// LoadProviders returns the same Farmacie type as the pharmacy lookups, not a separate
         /// provider type.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadProviders", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadProviders", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie[] LoadProviders(string prov) {
             object[] results = this.Invoke("LoadProviders", new object[] {
                         prov});
@@ -359,7 +359,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadStrutture", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStrutture", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Strutture[] LoadStrutture(string prov, string tipo) {
             object[] results = this.Invoke("LoadStrutture", new object[] {
                         prov,
@@ -387,7 +387,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadDiagnosi", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadDiagnosi", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTDIAGNOSI[] LoadDiagnosi(string prov, string patologia) {
             object[] results = this.Invoke("LoadDiagnosi", new object[] {
                         prov,
@@ -415,7 +415,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadHeaderPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadHeaderPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT_Prescrizioni[] LoadHeaderPT(string prov, string idpt) {
             object[] results = this.Invoke("LoadHeaderPT", new object[] {
                         prov,
@@ -448,7 +448,7 @@ namespace PelleTec.it.telreto.www {
         /// passed in. Anything the service sets on the plan appears only on the returned
         /// StandardPT, so callers must use the return value.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/InsertNewStandardPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT InsertNewStandardPT(string prov, string UserUniqueID, StandardPT pt) {
             object[] results = this.Invoke("InsertNewStandardPT", new object[] {
                         prov,
@@ -489,7 +489,7 @@ namespace PelleTec.it.telreto.www {
         /// the returned object. UserUniqueID is sent under that exact element name, capital letters
         /// included.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/UpdateStandardPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT UpdateStandardPT(string prov, string UserUniqueID, StandardPT pt) {
             object[] results = this.Invoke("UpdateStandardPT", new object[] {
                         prov,
@@ -523,7 +523,7 @@ namespace PelleTec.it.telreto.www {
         /// The blocking form of the load that matches InsertNewStandardPT and UpdateStandardPT. It
         /// is keyed by idpt together with prov.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadStandardPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT LoadStandardPT(string prov, string idpt) {
             object[] results = this.Invoke("LoadStandardPT", new object[] {
                         prov,
@@ -555,7 +555,7 @@ namespace PelleTec.it.telreto.www {
         /// This operation has no return value, so the result of Invoke is discarded. A fault or a
         /// transport error still throws from Invoke.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/PT_OssigenoPresaInCarico", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PT_OssigenoPresaInCarico", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void PT_OssigenoPresaInCarico(string prov, string ptnum) {
             this.Invoke("PT_OssigenoPresaInCarico", new object[] {
                         prov,
@@ -590,7 +590,7 @@ namespace PelleTec.it.telreto.www {
         /// where is sent as one plain string element like any other parameter. It is not split or
         /// validated on this side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadOssigenoPTList", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadOssigenoPTList", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OssigenoPTList[] LoadOssigenoPTList(string prov, string where) {
             object[] results = this.Invoke("LoadOssigenoPTList", new object[] {
                         prov,

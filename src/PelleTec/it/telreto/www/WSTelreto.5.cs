@@ -38,120 +38,48 @@ namespace PelleTec.it.telreto.www {
             } while (current != previous);
         }
 
-        /// <remarks/>
-        public event LoadPTTemplateCompletedEventHandler LoadPTTemplateCompleted {
-            add { CombineEventHandler(ref this.ct, value); }
-            remove { RemoveEventHandler(ref this.ct, value); }
-        }
         
-        /// <remarks/>
-        public event LoadTemplateProdCompletedEventHandler LoadTemplateProdCompleted {
-            add { CombineEventHandler(ref this.cu, value); }
-            remove { RemoveEventHandler(ref this.cu, value); }
-        }
         
-        /// <remarks/>
-        public event LoadProntuarioPHTCompletedEventHandler LoadProntuarioPHTCompleted {
-            add { CombineEventHandler(ref this.cv, value); }
-            remove { RemoveEventHandler(ref this.cv, value); }
-        }
         
-        /// <remarks/>
-        public event LoadFarmacieDDRCompletedEventHandler LoadFarmacieDDRCompleted {
-            add { CombineEventHandler(ref this.cw, value); }
-            remove { RemoveEventHandler(ref this.cw, value); }
-        }
         
-        /// <remarks/>
-        public event LoadFarmacieCompletedEventHandler LoadFarmacieCompleted {
-            add { CombineEventHandler(ref this.cx, value); }
-            remove { RemoveEventHandler(ref this.cx, value); }
-        }
         
-        /// <remarks/>
-        public event LoadListaFarmacieCompletedEventHandler LoadListaFarmacieCompleted {
-            add { CombineEventHandler(ref this.cy, value); }
-            remove { RemoveEventHandler(ref this.cy, value); }
-        }
         
-        /// <remarks/>
-        public event _LoadFarmaciaCompletedEventHandler _LoadFarmaciaCompleted {
-            add { CombineEventHandler(ref this.cz, value); }
-            remove { RemoveEventHandler(ref this.cz, value); }
-        }
         
-        /// <remarks/>
-        public event LoadProvidersCompletedEventHandler LoadProvidersCompleted {
-            add { CombineEventHandler(ref this.db, value); }
-            remove { RemoveEventHandler(ref this.db, value); }
-        }
         
-        /// <remarks/>
-        public event LoadStruttureCompletedEventHandler LoadStruttureCompleted {
-            add { CombineEventHandler(ref this.dc, value); }
-            remove { RemoveEventHandler(ref this.dc, value); }
-        }
         
-        /// <remarks/>
-        public event LoadDiagnosiCompletedEventHandler LoadDiagnosiCompleted {
-            add { CombineEventHandler(ref this.dd, value); }
-            remove { RemoveEventHandler(ref this.dd, value); }
-        }
         
-        /// <remarks/>
-        public event LoadHeaderPTCompletedEventHandler LoadHeaderPTCompleted {
-            add { CombineEventHandler(ref this.de, value); }
-            remove { RemoveEventHandler(ref this.de, value); }
-        }
         
-        /// <remarks/>
-        public event InsertNewStandardPTCompletedEventHandler InsertNewStandardPTCompleted {
-            add { CombineEventHandler(ref this.df, value); }
-            remove { RemoveEventHandler(ref this.df, value); }
-        }
         
-        /// <remarks/>
-        public event UpdateStandardPTCompletedEventHandler UpdateStandardPTCompleted {
-            add { CombineEventHandler(ref this.dg, value); }
-            remove { RemoveEventHandler(ref this.dg, value); }
-        }
         
-        /// <remarks/>
-        public event LoadStandardPTCompletedEventHandler LoadStandardPTCompleted {
-            add { CombineEventHandler(ref this.dh, value); }
-            remove { RemoveEventHandler(ref this.dh, value); }
-        }
         
-        /// <remarks/>
-        public event PT_OssigenoPresaInCaricoCompletedEventHandler PT_OssigenoPresaInCaricoCompleted {
-            add { CombineEventHandler(ref this.di, value); }
-            remove { RemoveEventHandler(ref this.di, value); }
-        }
         
-        /// <remarks/>
-        public event LoadOssigenoPTListCompletedEventHandler LoadOssigenoPTListCompleted {
-            add { CombineEventHandler(ref this.dj, value); }
-            remove { RemoveEventHandler(ref this.dj, value); }
-        }
         
+        private LoadOssigenoPTCompletedEventHandler dk;
+
         /// <remarks/>
         public event LoadOssigenoPTCompletedEventHandler LoadOssigenoPTCompleted {
             add { CombineEventHandler(ref this.dk, value); }
             remove { RemoveEventHandler(ref this.dk, value); }
         }
         
+        private LoadAproteiciPTCompletedEventHandler dl;
+
         /// <remarks/>
         public event LoadAproteiciPTCompletedEventHandler LoadAproteiciPTCompleted {
             add { CombineEventHandler(ref this.dl, value); }
             remove { RemoveEventHandler(ref this.dl, value); }
         }
         
+        private ClosePTCompletedEventHandler dm;
+
         /// <remarks/>
         public event ClosePTCompletedEventHandler ClosePTCompleted {
             add { CombineEventHandler(ref this.dm, value); }
             remove { RemoveEventHandler(ref this.dm, value); }
         }
         
+        private CloseAllPTCompletedEventHandler dn;
+
         /// <remarks/>
         public event CloseAllPTCompletedEventHandler CloseAllPTCompleted {
             add { CombineEventHandler(ref this.dn, value); }
@@ -159,7 +87,7 @@ namespace PelleTec.it.telreto.www {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/InsertNewOssigenoPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewOssigenoPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OssigenoPT InsertNewOssigenoPT(string prov, string UserUniqueID, OssigenoPT pt) {
             object[] results = this.Invoke("InsertNewOssigenoPT", new object[] {
                         prov,
@@ -185,14 +113,14 @@ namespace PelleTec.it.telreto.www {
         }
         
         private void OnInsertNewOssigenoPTOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.InsertNewOssigenoPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new InsertNewOssigenoPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewOssigenoPTCompleted(this, new InsertNewOssigenoPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/UpdateOssigenoPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateOssigenoPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OssigenoPT UpdateOssigenoPT(string prov, string UserUniqueID, OssigenoPT pt) {
             object[] results = this.Invoke("UpdateOssigenoPT", new object[] {
                         prov,
@@ -218,14 +146,14 @@ namespace PelleTec.it.telreto.www {
         }
         
         private void OnUpdateOssigenoPTOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.UpdateOssigenoPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new UpdateOssigenoPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateOssigenoPTCompleted(this, new UpdateOssigenoPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/InsertNewAproteiciPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewAproteiciPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AproteiciPT InsertNewAproteiciPT(string prov, string UserUniqueID, AproteiciPT pt) {
             object[] results = this.Invoke("InsertNewAproteiciPT", new object[] {
                         prov,
@@ -251,14 +179,14 @@ namespace PelleTec.it.telreto.www {
         }
         
         private void OnInsertNewAproteiciPTOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.InsertNewAproteiciPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new InsertNewAproteiciPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertNewAproteiciPTCompleted(this, new InsertNewAproteiciPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/UpdateAproteiciPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateAproteiciPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AproteiciPT UpdateAproteiciPT(string prov, string UserUniqueID, AproteiciPT pt) {
             object[] results = this.Invoke("UpdateAproteiciPT", new object[] {
                         prov,
@@ -284,14 +212,14 @@ namespace PelleTec.it.telreto.www {
         }
         
         private void OnUpdateAproteiciPTOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.UpdateAproteiciPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new UpdateAproteiciPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAproteiciPTCompleted(this, new UpdateAproteiciPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ChiudiERinnovaStandard", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ChiudiERinnovaStandard", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT ChiudiERinnovaStandard(string prov, string lastid, string codfisc, string idtemplate, string specialista, string UserUniqueId) {
             object[] results = this.Invoke("ChiudiERinnovaStandard", new object[] {
                         prov,

@@ -37,7 +37,7 @@ namespace PelleTec.it.telreto.www {
         /// and the service will no longer bind it. The action URI and both namespaces must match
         /// the service description character for character.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GetBudget", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetBudget", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTBudget[] GetBudget(string prov, string datanascita, string datapt) {
             // Invoke blocks the calling thread until the response arrives or the proxy's Timeout
             // expires, so calling it from the UI thread freezes the form meanwhile. The name
@@ -102,7 +102,7 @@ namespace PelleTec.it.telreto.www {
         /// LoadAnni and LoadAnniFlusso are separate service operations with separate action URIs,
         /// not one operation with an optional argument.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadAnni", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAnni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAnni(string prov) {
             // A single-parameter call still travels as a one-element array, wrapped in the
             // LoadAnni request element.
@@ -130,7 +130,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadAnniFlusso", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAnniFlusso", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAnniFlusso(string prov, string flusso) {
             object[] results = this.Invoke("LoadAnniFlusso", new object[] {
                         prov,
@@ -162,7 +162,7 @@ namespace PelleTec.it.telreto.www {
         /// LoadStorico and LoadStoricoF are distinct operations. The second adds flusso as a third
         /// element after anno, and the order matters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadStorico", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStorico", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Storico[] LoadStorico(string prov, string anno) {
             object[] results = this.Invoke("LoadStorico", new object[] {
                         prov,
@@ -190,7 +190,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadStoricoF", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStoricoF", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Storico[] LoadStoricoF(string prov, string anno, string flusso) {
             object[] results = this.Invoke("LoadStoricoF", new object[] {
                         prov,
@@ -220,7 +220,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadPeriodi", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPeriodi", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Periodi[] LoadPeriodi() {
             // An empty argument array sends an empty wrapper element. The operation takes no input
             // and always asks for the full list.
@@ -248,7 +248,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadBranche", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadBranche", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Branche[] LoadBranche() {
             object[] results = this.Invoke("LoadBranche", new object[0]);
             return ((Branche[])(results[0]));
@@ -272,7 +272,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadRegioni", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadRegioni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Regioni[] LoadRegioni() {
             object[] results = this.Invoke("LoadRegioni", new object[0]);
             return ((Regioni[])(results[0]));
@@ -300,7 +300,7 @@ namespace PelleTec.it.telreto.www {
         /// The birth data come back as an array, so a tax code the service cannot resolve can yield
         /// an empty array or null rather than an exception.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GetNascitaFromCodfisc", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetNascitaFromCodfisc", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DatiNascita[] GetNascitaFromCodfisc(string codice) {
             object[] results = this.Invoke("GetNascitaFromCodfisc", new object[] {
                         codice});
@@ -326,7 +326,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ListaComuniFromASL", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaComuniFromASL", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Comuni[] ListaComuniFromASL(string prov, string asl) {
             object[] results = this.Invoke("ListaComuniFromASL", new object[] {
                         prov,
@@ -354,7 +354,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadIRC_Stadiazione", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadIRC_Stadiazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IRC_Stadiazione[] LoadIRC_Stadiazione() {
             object[] results = this.Invoke("LoadIRC_Stadiazione", new object[0]);
             return ((IRC_Stadiazione[])(results[0]));
@@ -378,7 +378,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/LoadIRC_MDFG", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadIRC_MDFG", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IRC_MDFG[] LoadIRC_MDFG() {
             object[] results = this.Invoke("LoadIRC_MDFG", new object[0]);
             return ((IRC_MDFG[])(results[0]));
@@ -406,7 +406,7 @@ namespace PelleTec.it.telreto.www {
         /// For a void operation the response carries no return value. A server fault is still
         /// thrown by Invoke, so an exception-free return means the service accepted the request.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/SendPTNotify", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/SendPTNotify", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SendPTNotify(string prov, string asl, string idpt, Assistito paziente, Farmacie provider) {
             // paziente and provider are serialized by XmlSerializer, so only their public
             // read/write members reach the service, each as a nested element.
@@ -449,7 +449,7 @@ namespace PelleTec.it.telreto.www {
         /// _SendPTNotify is a separate operation whose name keeps the leading underscore. It
         /// differs from SendPTNotify only by the extra notifica element at the end.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/_SendPTNotify", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_SendPTNotify", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void _SendPTNotify(string prov, string asl, string idpt, Assistito paziente, Farmacie provider, string notifica) {
             this.Invoke("_SendPTNotify", new object[] {
                         prov,
@@ -490,7 +490,7 @@ namespace PelleTec.it.telreto.www {
         /// Seven values are sent in the order shown. pt and distretto are complex types serialized
         /// through their public members, while notifica and testo travel as plain strings.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/_SendAlarmToDistretto", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_SendAlarmToDistretto", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void _SendAlarmToDistretto(string prov, string asl, OssigenoPTList pt, Distretti distretto, Farmacie provider, string notifica, string testo) {
             this.Invoke("_SendAlarmToDistretto", new object[] {
                         prov,
@@ -532,7 +532,7 @@ namespace PelleTec.it.telreto.www {
         /// two of them still compiles but sends each value under the wrong element. prodotti (a
         /// string) and prodlist (an array of AIRProdotti) are both sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ErogaAir", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaAir", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AIR ErogaAir(string prov, string idpt, string idstorico, string anno, string mese, string data, string idfarma, string farmacia, string idanagass, string codfisc, string budget, string prodotti, AIRProdotti[] prodlist, string pezzi, string erogato, string idsoggetto, string documento, string datareg, string operatore) {
             // This order must stay identical to the method signature and to the asynchronous call
             // below, element for element.
@@ -602,7 +602,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/QueryProdotti", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public RicProdotti[] QueryProdotti(string prov, string flusso, string query) {
             // query goes to the service as text inside an XML element. XmlSerializer escapes the
             // XML special characters, and no other transformation is applied on this side.
@@ -634,7 +634,7 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/QueryRicette", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryRicette", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Ricette[] QueryRicette(string prov, string flusso, string query) {
             // QueryRicette sends the same three elements as QueryProdotti in the same order, but
             // to its own action and with a different result type.
@@ -651,6 +651,23 @@ namespace PelleTec.it.telreto.www {
         /// </summary>
         public void QueryRicetteAsync(string prov, string flusso, string query) {
             this.QueryRicetteAsync(prov, flusso, query, null);
+        }
+        
+        public void QueryRicetteAsync(string prov, string flusso, string query, object userState) {
+            if ((this.QueryRicetteOperationCompleted == null)) {
+                this.QueryRicetteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnQueryRicetteOperationCompleted);
+            }
+            this.InvokeAsync("QueryRicette", new object[] {
+                        prov,
+                        flusso,
+                        query}, this.QueryRicetteOperationCompleted, userState);
+        }
+        
+        private void OnQueryRicetteOperationCompleted(object arg) {
+            if ((this.QueryRicetteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.QueryRicetteCompleted(this, new QueryRicetteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -600,18 +600,70 @@ namespace PelleTec.it.telreto.www {
 
         /// <remarks/>
         public event LoadOssigenoPTListCompletedEventHandler LoadOssigenoPTListCompleted;
-
-        /// <remarks/>
-        public event LoadOssigenoPTCompletedEventHandler LoadOssigenoPTCompleted;
-
-        /// <remarks/>
-        public event LoadAproteiciPTCompletedEventHandler LoadAproteiciPTCompleted;
         
         /// <remarks/>
-        public event ClosePTCompletedEventHandler ClosePTCompleted;
-
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoginUser", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public wsLogin[] LoginUser(string username, string password) {
+            object[] results = this.Invoke("LoginUser", new object[] {
+                        username,
+                        password});
+            return ((wsLogin[])(results[0]));
+        }
+        
         /// <remarks/>
-        public event CloseAllPTCompletedEventHandler CloseAllPTCompleted;
+        public void LoginUserAsync(string username, string password) {
+            this.LoginUserAsync(username, password, null);
+        }
+        
+        /// <remarks/>
+        public void LoginUserAsync(string username, string password, object userState) {
+            if ((this.LoginUserOperationCompleted == null)) {
+                this.LoginUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoginUserOperationCompleted);
+            }
+            this.InvokeAsync("LoginUser", new object[] {
+                        username,
+                        password}, this.LoginUserOperationCompleted, userState);
+        }
+        
+        private void OnLoginUserOperationCompleted(object arg) {
+            if ((this.LoginUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoginUserCompleted(this, new LoginUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadASPList", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Azienda[] LoadASPList(string regione) {
+            object[] results = this.Invoke("LoadASPList", new object[] {
+                        regione});
+            return ((Azienda[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void LoadASPListAsync(string regione) {
+            this.LoadASPListAsync(regione, null);
+        }
+        
+        /// <remarks/>
+        public void LoadASPListAsync(string regione, object userState) {
+            if ((this.LoadASPListOperationCompleted == null)) {
+                this.LoadASPListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadASPListOperationCompleted);
+            }
+            this.InvokeAsync("LoadASPList", new object[] {
+                        regione}, this.LoadASPListOperationCompleted, userState);
+        }
+        
+        private void OnLoadASPListOperationCompleted(object arg) {
+            if ((this.LoadASPListCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadASPListCompleted(this, new LoadASPListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+
+        
+
     }
 }
 
