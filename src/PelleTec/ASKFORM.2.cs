@@ -6,6 +6,8 @@ using DevExpress.XtraTab;
 
 namespace PelleTec
 {
+    using PelleTec.it.telreto.www;
+
     public partial class ASKFORM : XtraForm
     {
         private void BT_UPDATEANAG_Click(object sender, EventArgs e)

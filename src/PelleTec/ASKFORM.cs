@@ -7,9 +7,10 @@ using DevExpress.Utils;
 
 namespace PelleTec
 {
+    using PelleTec.it.telreto.www;
+
     public partial class ASKFORM : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.TextEdit TB_CF;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -203,6 +204,32 @@ namespace PelleTec
         private DevExpress.XtraEditors.LabelControl LB_ASP;
         private DevExpress.XtraGrid.Columns.GridColumn Centro;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn32;
+        private WSTelreto wsf;
+        private wsLogin m_user;
+        private Medico m_medico;
+        private Assistito m_paziente;
+        private PTTEMPLATE[] m_modello;
+        private Azienda[] m_ASPList;
+        private Storico[] m_storico;
+        private Farmacie[] m_centri;
+        private Comuni[] m_comuni;
+        private Periodi[] m_periodi;
+        private Branche[] m_uo;
+        private Strutture[] m_Strutture;
+        private string m_user_prov;
+        private bool bReadOnlyAss;
+
+        /// <summary>The signed-in user, for the plan dialogs this window opens.</summary>
+        internal wsLogin CurrentUser
+        {
+            get { return m_user; }
+        }
+
+        /// <summary>The patient selected in this window, for the plan dialogs it opens.</summary>
+        internal Assistito CurrentPatient
+        {
+            get { return m_paziente; }
+        }
 
         public ASKFORM(wsLogin user)
         {
@@ -235,7 +262,7 @@ namespace PelleTec
             else if (m_user.Funzione.Trim().Equals("DISTRETTO"))
             {
                 this.LB_TIPO.Text = "Funzionario di Distretto";
-                this.LB_STRUTTURA.Text = "Distretto n. " + m_medico.Codice;
+                this.LB_STRUTTURA.Text = "Distretto n. " + m_user.Codice;
                 this.LB_UO.Text = "";
             }
             else
