@@ -29,7 +29,7 @@ namespace WSTelreto.StandIn
             { "LoadBranche", new[] { "Branche" } },
             { "LoadStrutture", new[] { "Strutture", "prov=Prov", "tipo=Tipo" } },
             { "LoadRegioni", new[] { "Regioni" } },
-            { "LoadPTTemplate", new[] { "PTTEMPLATE", "branca=Branca", "idtemplate=ID", "distribuzione=Distribuzione" } },
+            { "LoadPTTemplate", new[] { "PTTEMPLATE", "prov=Prov", "branca=Branca", "idtemplate=ID", "distribuzione=Distribuzione" } },
             { "AnagraficaAssistito", new[] { "Assistito", "prov=ResidenzaProvincia", "!codfisc=CodiceFiscale" } },
             { "LoadHeaderPT", new[] { "PT_Prescrizioni", "prov=Prov", "!idpt=IDPT" } },
             { "ElencoPazientixDiagnosi", new[] { "PazientiPerDiagnosi", "prov=Prov", "userid=IDOperatore", "idpatologia=IDPatologia", "iddiagnosi=IDDiagnosi" } },

@@ -39,7 +39,9 @@ namespace PelleTec.Tests
                             Action<Form> handler;
                             bool handled = handlers.TryGetValue(form.GetType(), out handler);
                             if (!form.Visible || !(handled || form.Modal) || !seen.Add(form)) continue;
-                            if (handled) handler(form);
+                            // The handler runs from the form's message loop, not inside this tick, so
+                            // that a dialog it opens in turn is answered too.
+                            if (handled) form.BeginInvoke(handler, form);
                             else { Dialogs.Add(Texts(form)); form.Close(); }
                         }
                     };
