@@ -38,22 +38,6 @@ namespace PelleTec.it.telreto.www {
             } while (current != previous);
         }
 
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
         private LoadOssigenoPTCompletedEventHandler dk;
 
         /// <remarks/>

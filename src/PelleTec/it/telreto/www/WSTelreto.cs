@@ -661,9 +661,6 @@ namespace PelleTec.it.telreto.www {
             }
         }
 
-
-        
-
     }
 }
 
