@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors
     public abstract class BaseEdit : Control
     {
         private readonly RepositoryItem properties;
+        protected object editValue;
 
         protected BaseEdit(RepositoryItem properties)
         {
@@ -20,7 +21,27 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItem Properties => properties;
 
-        public abstract object EditValue { get; set; }
+        /// <summary>The value held; a new one is shown, then TextChanged and EditValueChanged are raised.</summary>
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value))
+                {
+                    return;
+                }
+                editValue = value;
+                ShowValue();
+                OnTextChanged(EventArgs.Empty);
+                OnEditValueChanged(EventArgs.Empty);
+            }
+        }
+
+        /// <summary>Shows EditValue on the hosted control.</summary>
+        protected virtual void ShowValue()
+        {
+        }
 
         public event EventHandler EditValueChanged;
 

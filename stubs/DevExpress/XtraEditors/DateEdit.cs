@@ -12,7 +12,6 @@ namespace DevExpress.XtraEditors
     public class DateEdit : BaseEdit
     {
         private readonly DateTimePicker picker = new DateTimePicker();
-        private object editValue;
         private bool syncing;
 
         public DateEdit()
@@ -37,18 +36,7 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get { return editValue; }
-            set
-            {
-                object date = value == null || value is DBNull ? null : (object)Convert.ToDateTime(value);
-                if (Equals(editValue, date))
-                {
-                    return;
-                }
-                editValue = date;
-                ShowValue();
-                OnTextChanged(EventArgs.Empty);
-                OnEditValueChanged(EventArgs.Empty);
-            }
+            set { base.EditValue = value == null || value is DBNull ? null : (object)Convert.ToDateTime(value); }
         }
 
         public override string Text
@@ -66,7 +54,7 @@ namespace DevExpress.XtraEditors
             picker.Enabled = !Properties.ReadOnly;
         }
 
-        private void ShowValue()
+        protected override void ShowValue()
         {
             syncing = true;
             if (editValue == null)

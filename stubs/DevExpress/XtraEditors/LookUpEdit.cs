@@ -18,7 +18,6 @@ namespace DevExpress.XtraEditors
         private readonly ComboBox comboBox = new ComboBox();
         private readonly List<object> rows = new List<object>();
         private readonly DataSourceListener listener;
-        private object editValue;
         private int selectedIndex = -1;
         private bool syncing;
 
@@ -34,22 +33,6 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
-
-        public override object EditValue
-        {
-            get { return editValue; }
-            set
-            {
-                if (Equals(editValue, value))
-                {
-                    return;
-                }
-                editValue = value;
-                SelectRow();
-                OnTextChanged(EventArgs.Empty);
-                OnEditValueChanged(EventArgs.Empty);
-            }
-        }
 
         /// <summary>The display text of the selected row, "" when none is selected.</summary>
         public override string Text
@@ -97,10 +80,10 @@ namespace DevExpress.XtraEditors
             }
             comboBox.EndUpdate();
             syncing = false;
-            SelectRow();
+            ShowValue();
         }
 
-        private void SelectRow()
+        protected override void ShowValue()
         {
             string value = editValue == null || editValue is DBNull ? null : Convert.ToString(editValue);
             selectedIndex = value == null ? -1 : rows.FindIndex(row => Convert.ToString(ValueOf(row)) == value);

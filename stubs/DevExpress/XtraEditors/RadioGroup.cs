@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors
     public class RadioGroup : BaseEdit
     {
         private readonly List<RadioButton> buttons = new List<RadioButton>();
-        private object editValue;
         private bool syncing;
 
         public RadioGroup()
@@ -23,22 +22,6 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
-
-        public override object EditValue
-        {
-            get { return editValue; }
-            set
-            {
-                if (Equals(editValue, value))
-                {
-                    return;
-                }
-                editValue = value;
-                ShowValue();
-                OnTextChanged(EventArgs.Empty);
-                OnEditValueChanged(EventArgs.Empty);
-            }
-        }
 
         public override string Text
         {
@@ -116,7 +99,7 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        private void ShowValue()
+        protected override void ShowValue()
         {
             int selected = SelectedIndex;
             syncing = true;
