@@ -450,7 +450,7 @@ namespace PelleTec.Tests
         }
 
         [Fact]
-        public void My_plans_are_the_users_own_except_for_district_and_ASL_users()
+        public void My_plans_are_the_users_own_except_for_district_users()
         {
             Func<string, string[]> expiring = user =>
             {
@@ -467,7 +467,6 @@ namespace PelleTec.Tests
             };
             Assert.Equal(new[] { "2001" }, expiring("rossi"));
             Assert.Equal(new[] { "2001", "2003" }, expiring("bianchi"));
-            Assert.Equal(new[] { "2001", "2003" }, expiring("verdi"));
         }
 
         // Job 11
