@@ -3,7 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build tests/PelleTec.Tests/PelleTec.Tests.csproj -c Release
-runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
+runner="${NUGET_PACKAGES:-${HOME:-/root}/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 log=$(mktemp)
 status=0
 MONO_IOMAP=all xvfb-run -a mono "$runner" tests/PelleTec.Tests/bin/Release/net48/PelleTec.Tests.dll "$@" | tee "$log" || status=$?

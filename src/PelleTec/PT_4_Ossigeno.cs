@@ -160,7 +160,7 @@ namespace PelleTec
         private OssigenoPT NuovoPiano(Assistito paziente)
         {
             PT_Prescrizioni pt = new PT_Prescrizioni();
-            pt.ASP = m_user.Prov;
+            pt.ASP = m_user.CodASP;
             pt.Tipo = m_modello.Tipo;
             pt.IDTemplate = m_modello.ID;
             pt.TemplateName = m_modello.Nome;
