@@ -17,6 +17,7 @@ namespace PelleTec
         {
             LB_MESSAGGIO = new LabelControl();
             LB_MESSAGGIO.Text = messaggio;
+            LB_MESSAGGIO.AutoSizeMode = LabelAutoSizeMode.None;
             LB_MESSAGGIO.Location = new Point(12, 12);
             LB_MESSAGGIO.Size = new Size(360, 60);
 

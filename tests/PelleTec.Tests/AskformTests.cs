@@ -126,8 +126,18 @@ namespace PelleTec.Tests
         {
             // neri signs in for ME, where the stand-in holds no plan templates.
             StandIn.Url.ToString();
+            string message = null;
+            bool fits = false;
+            Ui.When<PelleTec.Errore>(dialog =>
+            {
+                var label = Ui.Field<LabelControl>(dialog, "LB_MESSAGGIO");
+                message = label.Text;
+                fits = label.Right <= dialog.ClientSize.Width;
+                dialog.Close();
+            });
             Ui.Run(() => Main("neri", "neri2024"));
-            Assert.Equal(new[] { "Non ci sono modelli di Piani Terapeutici per la prescrizione di Ossigeno" }, Ui.Dialogs);
+            Assert.Equal("Non ci sono modelli di Piani Terapeutici per la prescrizione di Ossigeno", message);
+            Assert.True(fits, "the message runs past the dialog's edge");
         }
 
         [Fact]
