@@ -135,10 +135,13 @@ namespace DevExpress.XtraEditors
             typed = "";
             if (editValue == null && text != "")
             {
-                ShowValue();
                 if (DateTime.TryParse(text, out date))
                 {
                     EditValue = date.Date;
+                }
+                else
+                {
+                    ShowValue();
                 }
             }
         }
