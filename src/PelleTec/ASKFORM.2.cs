@@ -211,14 +211,14 @@ namespace PelleTec
             TB_CF.Focus();
         }
         /// <summary>
-        /// Only type "4" (liquid oxygen) plans open a form; other types just show a message. The
-        /// form is built from m_modello[0], not from the modello argument.
+        /// Only type "4" (liquid oxygen) plans open a form, built from the plan's template; other
+        /// types just show a message.
         /// </summary>
         private void DispatchPT(string tipo, string idpt, PTTEMPLATE modello)
         {
             if (tipo.Equals("4"))
             {
-                PT_4_Ossigeno pt4 = new PT_4_Ossigeno(m_modello[0],idpt);
+                PT_4_Ossigeno pt4 = new PT_4_Ossigeno(modello,idpt);
                 pt4.ShowDialog(this);
             }
             else
@@ -239,7 +239,15 @@ namespace PelleTec
             {
                 string prov = TB_ASP.EditValue.ToString().Substring(0, 2);
                 string cod = TB_ASP.EditValue.ToString().Substring(2, 3);
-                ComuniBindingSource.DataSource = wsf.ListaComuniFromASL(prov, cod);
+                try
+                {
+                    ComuniBindingSource.DataSource = wsf.ListaComuniFromASL(prov, cod);
+                }
+                catch (Exception ex)
+                {
+                    Errore err = new Errore(ex.Message);
+                    err.ShowDialog();
+                }
             }
             else
             {
@@ -255,22 +263,30 @@ namespace PelleTec
             {
                 if (m_paziente == null || m_paziente.CodiceFiscale != TB_CODFISC.EditValue.ToString())
                 {
-                    Assistito[] dati = wsf.AnagraficaAssistito(m_user.Prov, TB_CODFISC.EditValue.ToString());
-                    if (dati != null && dati.Length > 0)
+                    try
                     {
-                        m_paziente = dati[0];
-                        DisplayDatiAssistito();
-                    }
-                    else
-                    {
-                        DatiNascita[] dn = wsf.GetNascitaFromCodfisc(TB_CODFISC.EditValue.ToString());
-                        if (dn != null && dn.Length > 0)
+                        Assistito[] dati = wsf.AnagraficaAssistito(m_user.Prov, TB_CODFISC.EditValue.ToString());
+                        if (dati != null && dati.Length > 0)
                         {
-                            TB_COMNASC.Text = dn[0].Comune;
-                            TB_DATANASC.Text = dn[0].Data;
-                            TB_PROVNASC.Text = dn[0].Provincia;
-                            TB_SEX.Text = dn[0].Sesso;
+                            m_paziente = dati[0];
+                            DisplayDatiAssistito();
                         }
+                        else
+                        {
+                            DatiNascita[] dn = wsf.GetNascitaFromCodfisc(TB_CODFISC.EditValue.ToString());
+                            if (dn != null && dn.Length > 0)
+                            {
+                                TB_COMNASC.Text = dn[0].Comune;
+                                TB_DATANASC.Text = dn[0].Data;
+                                TB_PROVNASC.Text = dn[0].Provincia;
+                                TB_SEX.Text = dn[0].Sesso;
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Errore err = new Errore(ex.Message);
+                        err.ShowDialog();
                     }
                 }
             }
@@ -281,7 +297,7 @@ namespace PelleTec
             DevExpress.XtraEditors.LookUpEdit edit = (DevExpress.XtraEditors.LookUpEdit)sender;
             // An empty selection leaves province and region as they were; a selected town fills
             // both, which the save later reads.
-            if (edit.EditValue.ToString() != "")
+            if (edit.EditValue != null && edit.EditValue.ToString() != "")
             {
                 Comuni comune = (Comuni)edit.GetSelectedDataRow();
                 if (comune != null)
@@ -297,12 +313,23 @@ namespace PelleTec
             // Plans are opened by double-click; the template is loaded by the row's IDTemplate and
             // the first one returned is passed on.
             PT pt = (PT)gridView1.GetFocusedRow();
+            if (pt == null)
+            {
+                return;
+            }
             string tmpl = pt.IDTemplate;
             string idpt = pt.ID;
             string tipopt = pt.Tipo;
-            PTTEMPLATE[] modelli = wsf.LoadPTTemplate(m_user.Prov, null, tmpl, null);
-
-            DispatchPT(tipopt, idpt, modelli[0]);
+            try
+            {
+                PTTEMPLATE[] modelli = wsf.LoadPTTemplate(m_user.Prov, null, tmpl, null);
+                DispatchPT(tipopt, idpt, modelli[0]);
+            }
+            catch (Exception ex)
+            {
+                Errore err = new Errore(ex.Message);
+                err.ShowDialog();
+            }
 
         }
 
@@ -350,12 +377,23 @@ namespace PelleTec
         private void GV_MYPT_DoubleClick(object sender, EventArgs e)
         {
             PT pt = (PT)gridViewMyPT.GetFocusedRow();
+            if (pt == null)
+            {
+                return;
+            }
             string tmpl = pt.IDTemplate;
             string idpt = pt.ID;
             string tipopt = pt.Tipo;
-            PTTEMPLATE[] modelli = wsf.LoadPTTemplate(m_user.Prov, null, tmpl, null);
-
-            DispatchPT(tipopt, idpt, modelli[0]);
+            try
+            {
+                PTTEMPLATE[] modelli = wsf.LoadPTTemplate(m_user.Prov, null, tmpl, null);
+                DispatchPT(tipopt, idpt, modelli[0]);
+            }
+            catch (Exception ex)
+            {
+                Errore err = new Errore(ex.Message);
+                err.ShowDialog();
+            }
         }
 
         /// <summary>

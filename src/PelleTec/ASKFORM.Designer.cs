@@ -1740,7 +1740,7 @@ namespace PelleTec
 			this.GV_MYPT.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewMyPT,
             this.gridView7});
-			this.GV_MYPT.Click += new System.EventHandler(this.GV_MYPT_DoubleClick);
+			this.GV_MYPT.DoubleClick += new System.EventHandler(this.GV_MYPT_DoubleClick);
 			// 
 			// gridViewMyPT
 			// 

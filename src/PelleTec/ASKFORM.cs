@@ -490,6 +490,8 @@ namespace PelleTec
                 if (aList.Length == 0)
                 {
                     this.LB_RES.Text =  "Codice Fiscale errato o nessun Assistibile trovato nella provincia indicata";
+                    this.Cursor = Cursors.Arrow;
+                    return;
                 }
                 else
                 {

@@ -262,7 +262,7 @@ namespace PelleTec.WebService {
         private System.Threading.SendOrPostCallback LoadStandardPTOperationCompleted;
         
         public WSTelreto() {
-            this.Url = "http://www.pharmadata.example/WS/PharmaService.asmx";
+            this.Url = "https://www.pharmadata.example/WS/PharmaService.asmx";
         }
         
         public event PT_OssigenoPresaInCaricoCompletedEventHandler PT_OssigenoPresaInCaricoCompleted;

@@ -296,6 +296,7 @@ namespace PelleTec.Tests
                 F<TextEdit>(form, "TB_ASP").Text = "CT203";
                 Assert.Equal(new[] { "ACIREALE", "CATANIA" }, Rows(form, "ComuniBindingSource").Cast<Comuni>().Select(c => c.Comune).OrderBy(c => c).ToArray());
                 F<TextEdit>(form, "TB_ASP").Text = "PA206";
+                F<LookUpEdit>(form, "LE_COMRES").EditValue = null; // the town cleared
                 F<LookUpEdit>(form, "LE_COMRES").EditValue = "MONREALE";
                 Assert.Equal("PA", Text(form, "TB_PROVRES"));
                 Assert.Equal("190", F<LookUpEdit>(form, "CB_REGIONI").EditValue);
@@ -311,6 +312,19 @@ namespace PelleTec.Tests
                 Assert.Equal("MONREALE", saved.ResidenzaComune);
                 Assert.Equal(saved.IDAnagPT, Text(form, "LB_IDANAGPT"));
                 Assert.NotEqual("", saved.IDAnagPT);
+            });
+        }
+
+        [Fact]
+        public void Service_failure_while_typing_a_tax_code_or_an_ASP_shows_the_error()
+        {
+            WithForm("rossi", form =>
+            {
+                F<PelleTec.it.telreto.www.WSTelreto>(form, "wsf").Url = "http://127.0.0.1:" + global::WSTelreto.StandIn.WSTelretoStandIn.FreePort() + "/";
+                Click(form, "BT_FRUORIREG");
+                F<TextEdit>(form, "TB_CODFISC").Text = "MRNFNC01D03G273T";
+                F<TextEdit>(form, "TB_ASP").Text = "CT203";
+                Assert.Equal(2, Ui.Dialogs.Count);
             });
         }
 
@@ -433,7 +447,22 @@ namespace PelleTec.Tests
             });
         }
 
-        // Job 10: my plans of a month, opened with a click, printed
+        [Fact]
+        public void Double_click_on_an_empty_plan_list_opens_nothing()
+        {
+            bool opened = false;
+            Ui.When<PT_4_Ossigeno>(dialog => { opened = true; dialog.Close(); });
+            WithForm("rossi", form =>
+            {
+                Raise(F<GridControl>(form, "GV_MYPT"), "OnDoubleClick");
+                Pick(form, "GRCRSO50A41G273Z"); // a registry with no plans
+                Raise(F<GridControl>(form, "GV_PT"), "OnDoubleClick");
+            });
+            Assert.False(opened);
+            Assert.Empty(Ui.Dialogs);
+        }
+
+        // Job 10: my plans of a month, opened with a double-click, printed
         [Fact]
         public void My_plans_of_a_month_are_listed_opened_and_printed()
         {
@@ -451,6 +480,8 @@ namespace PelleTec.Tests
                 Assert.Equal(new[] { "2001" }, Rows(form, "MyPTbindingSource").Cast<PT>().Select(p => p.ID).ToArray());
 
                 Raise(F<GridControl>(form, "GV_MYPT"), "OnClick");
+                Assert.Null(opened);
+                Raise(F<GridControl>(form, "GV_MYPT"), "OnDoubleClick");
                 Assert.Equal("2001", opened);
 
                 Click(form, "BT_MYPTSTAMPA");
