@@ -2,7 +2,6 @@
 
 namespace PelleTec.WebService {
     using PelleTec.it.telreto.www;
-    using System;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -10,643 +9,282 @@ namespace PelleTec.WebService {
     using System.ComponentModel;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://telreto.it/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmacoByDate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ParaFarmaciErogati ErogaParaFarmacoByDate(string codice, string data) {
-            object[] results = this.Invoke("ErogaParaFarmacoByDate", new object[] {
-                        codice,
-                        data});
-            return ((ParaFarmaciErogati)(results[0]));
-        }
+        private System.Threading.SendOrPostCallback PT_OssigenoPresaInCaricoOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginErogaParaFarmacoByDate(string codice, string data, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("ErogaParaFarmacoByDate", new object[] {
-                        codice,
-                        data}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback LoadOssigenoPTListOperationCompleted;
         
-        /// <remarks/>
-        public ParaFarmaciErogati EndErogaParaFarmacoByDate(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((ParaFarmaciErogati)(results[0]));
-        }
+        private System.Threading.SendOrPostCallback LoadOssigenoPTOperationCompleted;
         
-        /// <remarks/>
-        public void ErogaParaFarmacoByDateAsync(string codice, string data) {
-            this.ErogaParaFarmacoByDateAsync(codice, data, null);
-        }
+        private System.Threading.SendOrPostCallback LoadAproteiciPTOperationCompleted;
         
-        /// <remarks/>
-        public void ErogaParaFarmacoByDateAsync(string codice, string data, object userState) {
-            if ((this.ErogaParaFarmacoByDateOperationCompleted == null)) {
-                this.ErogaParaFarmacoByDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnErogaParaFarmacoByDateOperationCompleted);
-            }
-            this.InvokeAsync("ErogaParaFarmacoByDate", new object[] {
-                        codice,
-                        data}, this.ErogaParaFarmacoByDateOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback ClosePTOperationCompleted;
         
-        private void OnErogaParaFarmacoByDateOperationCompleted(object arg) {
-            if ((this.hd != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new ErogaParaFarmacoByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback CloseAllPTOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindParaFarmaco", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ParaFarmaci[] FindParaFarmaco(string codice) {
-            object[] results = this.Invoke("FindParaFarmaco", new object[] {
-                        codice});
-            return ((ParaFarmaci[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback InsertNewOssigenoPTOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginFindParaFarmaco(string codice, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("FindParaFarmaco", new object[] {
-                        codice}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback UpdateOssigenoPTOperationCompleted;
         
-        /// <remarks/>
-        public ParaFarmaci[] EndFindParaFarmaco(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((ParaFarmaci[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback InsertNewAproteiciPTOperationCompleted;
         
-        /// <remarks/>
-        public void FindParaFarmacoAsync(string codice) {
-            this.FindParaFarmacoAsync(codice, null);
-        }
+        private System.Threading.SendOrPostCallback UpdateAproteiciPTOperationCompleted;
         
-        /// <remarks/>
-        public void FindParaFarmacoAsync(string codice, object userState) {
-            if ((this.FindParaFarmacoOperationCompleted == null)) {
-                this.FindParaFarmacoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFindParaFarmacoOperationCompleted);
-            }
-            this.InvokeAsync("FindParaFarmaco", new object[] {
-                        codice}, this.FindParaFarmacoOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback ChiudiERinnovaStandardOperationCompleted;
         
-        private void OnFindParaFarmacoOperationCompleted(object arg) {
-            if ((this.he != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new FindParaFarmacoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback GetBudgetOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmacoASP", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ParaFarmaci[] ErogaParaFarmacoASP(string prov, string codice) {
-            object[] results = this.Invoke("ErogaParaFarmacoASP", new object[] {
-                        prov,
-                        codice});
-            return ((ParaFarmaci[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback LoadAnniOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginErogaParaFarmacoASP(string prov, string codice, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("ErogaParaFarmacoASP", new object[] {
-                        prov,
-                        codice}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback LoadAnniFlussoOperationCompleted;
         
-        /// <remarks/>
-        public ParaFarmaci[] EndErogaParaFarmacoASP(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((ParaFarmaci[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback LoadStoricoOperationCompleted;
         
-        /// <remarks/>
-        public void ErogaParaFarmacoASPAsync(string prov, string codice) {
-            this.ErogaParaFarmacoASPAsync(prov, codice, null);
-        }
+        private System.Threading.SendOrPostCallback LoadStoricoFOperationCompleted;
         
-        /// <remarks/>
-        public void ErogaParaFarmacoASPAsync(string prov, string codice, object userState) {
-            if ((this.ErogaParaFarmacoASPOperationCompleted == null)) {
-                this.ErogaParaFarmacoASPOperationCompleted = new System.Threading.SendOrPostCallback(this.OnErogaParaFarmacoASPOperationCompleted);
-            }
-            this.InvokeAsync("ErogaParaFarmacoASP", new object[] {
-                        prov,
-                        codice}, this.ErogaParaFarmacoASPOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback LoadPeriodiOperationCompleted;
         
-        private void OnErogaParaFarmacoASPOperationCompleted(object arg) {
-            if ((this.hf != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new ErogaParaFarmacoASPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback LoadBrancheOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoById", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Medico[] GetMedicoById(string prov, string idmedico) {
-            object[] results = this.Invoke("GetMedicoById", new object[] {
-                        prov,
-                        idmedico});
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback LoadRegioniOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginGetMedicoById(string prov, string idmedico, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GetMedicoById", new object[] {
-                        prov,
-                        idmedico}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback GetNascitaFromCodfiscOperationCompleted;
         
-        /// <remarks/>
-        public Medico[] EndGetMedicoById(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback ListaComuniFromASLOperationCompleted;
         
-        /// <remarks/>
-        public void GetMedicoByIdAsync(string prov, string idmedico) {
-            this.GetMedicoByIdAsync(prov, idmedico, null);
-        }
+        private System.Threading.SendOrPostCallback LoadIRC_StadiazioneOperationCompleted;
         
-        /// <remarks/>
-        public void GetMedicoByIdAsync(string prov, string idmedico, object userState) {
-            if ((this.GetMedicoByIdOperationCompleted == null)) {
-                this.GetMedicoByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMedicoByIdOperationCompleted);
-            }
-            this.InvokeAsync("GetMedicoById", new object[] {
-                        prov,
-                        idmedico}, this.GetMedicoByIdOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback LoadIRC_MDFGOperationCompleted;
         
-        private void OnGetMedicoByIdOperationCompleted(object arg) {
-            if ((this.hg != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new GetMedicoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback SendPTNotifyOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoByCodice", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Medico[] GetMedicoByCodice(string prov, string codice) {
-            object[] results = this.Invoke("GetMedicoByCodice", new object[] {
-                        prov,
-                        codice});
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback _SendPTNotifyOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginGetMedicoByCodice(string prov, string codice, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GetMedicoByCodice", new object[] {
-                        prov,
-                        codice}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback _SendPTNotifyExOperationCompleted;
         
-        /// <remarks/>
-        public Medico[] EndGetMedicoByCodice(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback _SendAlarmToDistrettoOperationCompleted;
         
-        /// <remarks/>
-        public void GetMedicoByCodiceAsync(string prov, string codice) {
-            this.GetMedicoByCodiceAsync(prov, codice, null);
-        }
+        private System.Threading.SendOrPostCallback _PresaInCaricoOperationCompleted;
         
-        /// <remarks/>
-        public void GetMedicoByCodiceAsync(string prov, string codice, object userState) {
-            if ((this.GetMedicoByCodiceOperationCompleted == null)) {
-                this.GetMedicoByCodiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMedicoByCodiceOperationCompleted);
-            }
-            this.InvokeAsync("GetMedicoByCodice", new object[] {
-                        prov,
-                        codice}, this.GetMedicoByCodiceOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback ErogaAirOperationCompleted;
         
-        private void OnGetMedicoByCodiceOperationCompleted(object arg) {
-            if ((this.hh != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new GetMedicoByCodiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback QueryProdottiOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoByCodFisc", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Medico[] GetMedicoByCodFisc(string prov, string codfisc) {
-            object[] results = this.Invoke("GetMedicoByCodFisc", new object[] {
-                        prov,
-                        codfisc});
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback QueryRicetteOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginGetMedicoByCodFisc(string prov, string codfisc, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GetMedicoByCodFisc", new object[] {
-                        prov,
-                        codfisc}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback GraduatoriaAssistitiOperationCompleted;
         
-        /// <remarks/>
-        public Medico[] EndGetMedicoByCodFisc(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback LoadAssRankAnniOperationCompleted;
         
-        /// <remarks/>
-        public void GetMedicoByCodFiscAsync(string prov, string codfisc) {
-            this.GetMedicoByCodFiscAsync(prov, codfisc, null);
-        }
+        private System.Threading.SendOrPostCallback PD_LoadStandardPTOperationCompleted;
         
-        /// <remarks/>
-        public void GetMedicoByCodFiscAsync(string prov, string codfisc, object userState) {
-            if ((this.GetMedicoByCodFiscOperationCompleted == null)) {
-                this.GetMedicoByCodFiscOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMedicoByCodFiscOperationCompleted);
-            }
-            this.InvokeAsync("GetMedicoByCodFisc", new object[] {
-                        prov,
-                        codfisc}, this.GetMedicoByCodFiscOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback PD_ListaErogazioniOperationCompleted;
         
-        private void OnGetMedicoByCodFiscOperationCompleted(object arg) {
-            if ((this.hi != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new GetMedicoByCodFiscCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback PD_LoadErogazioneOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaMedici", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Medico[] ListaMedici(string prov, string distretto, string tipo) {
-            object[] results = this.Invoke("ListaMedici", new object[] {
-                        prov,
-                        distretto,
-                        tipo});
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback PD_LoadPTProdottiOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginListaMedici(string prov, string distretto, string tipo, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("ListaMedici", new object[] {
-                        prov,
-                        distretto,
-                        tipo}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback PD_ErogaPTProdottixTurnoOperationCompleted;
         
-        /// <remarks/>
-        public Medico[] EndListaMedici(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((Medico[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback PD_AggiornaErogazioneOperationCompleted;
         
-        /// <remarks/>
-        public void ListaMediciAsync(string prov, string distretto, string tipo) {
-            this.ListaMediciAsync(prov, distretto, tipo, null);
-        }
+        private System.Threading.SendOrPostCallback _FAR_ProdottiErogatiMeseOperationCompleted;
         
-        /// <remarks/>
-        public void ListaMediciAsync(string prov, string distretto, string tipo, object userState) {
-            if ((this.ListaMediciOperationCompleted == null)) {
-                this.ListaMediciOperationCompleted = new System.Threading.SendOrPostCallback(this.OnListaMediciOperationCompleted);
-            }
-            this.InvokeAsync("ListaMedici", new object[] {
-                        prov,
-                        distretto,
-                        tipo}, this.ListaMediciOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback _FAR_DiscordanzeMeseOperationCompleted;
         
-        private void OnListaMediciOperationCompleted(object arg) {
-            if ((this.hj != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new ListaMediciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback LoginUserOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaMedici", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public GradMedici[] GraduatoriaMedici(string prov, string flusso, string inizio, string fine, string atc, string ordine) {
-            object[] results = this.Invoke("GraduatoriaMedici", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        atc,
-                        ordine});
-            return ((GradMedici[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback LoadASPListOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginGraduatoriaMedici(string prov, string flusso, string inizio, string fine, string atc, string ordine, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GraduatoriaMedici", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        atc,
-                        ordine}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback ListaDistrettiOperationCompleted;
         
-        /// <remarks/>
-        public GradMedici[] EndGraduatoriaMedici(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((GradMedici[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback LoadDistrettoOperationCompleted;
         
-        /// <remarks/>
-        public void GraduatoriaMediciAsync(string prov, string flusso, string inizio, string fine, string atc, string ordine) {
-            this.GraduatoriaMediciAsync(prov, flusso, inizio, fine, atc, ordine, null);
-        }
+        private System.Threading.SendOrPostCallback ChkAppReleaseOperationCompleted;
         
-        /// <remarks/>
-        public void GraduatoriaMediciAsync(string prov, string flusso, string inizio, string fine, string atc, string ordine, object userState) {
-            if ((this.GraduatoriaMediciOperationCompleted == null)) {
-                this.GraduatoriaMediciOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGraduatoriaMediciOperationCompleted);
-            }
-            this.InvokeAsync("GraduatoriaMedici", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        atc,
-                        ordine}, this.GraduatoriaMediciOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback SQLReadOperationCompleted;
         
-        private void OnGraduatoriaMediciOperationCompleted(object arg) {
-            if ((this.hk != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new GraduatoriaMediciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback LoadTabErroriOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GradMediciInFarmacia", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public GradMedici[] GradMediciInFarmacia(string prov, string flusso, string inizio, string fine, string idfarma, string ordine) {
-            object[] results = this.Invoke("GradMediciInFarmacia", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        idfarma,
-                        ordine});
-            return ((GradMedici[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback F_LoadErroreByIDOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginGradMediciInFarmacia(string prov, string flusso, string inizio, string fine, string idfarma, string ordine, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GradMediciInFarmacia", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        idfarma,
-                        ordine}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback F_LoadErroreByNumricKeyOperationCompleted;
         
-        /// <remarks/>
-        public GradMedici[] EndGradMediciInFarmacia(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((GradMedici[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback F_LoadErroreByAnnoMeseOperationCompleted;
         
-        /// <remarks/>
-        public void GradMediciInFarmaciaAsync(string prov, string flusso, string inizio, string fine, string idfarma, string ordine) {
-            this.GradMediciInFarmaciaAsync(prov, flusso, inizio, fine, idfarma, ordine, null);
-        }
+        private System.Threading.SendOrPostCallback M_LoadErroreByNumricKeyOperationCompleted;
         
-        /// <remarks/>
-        public void GradMediciInFarmaciaAsync(string prov, string flusso, string inizio, string fine, string idfarma, string ordine, object userState) {
-            if ((this.GradMediciInFarmaciaOperationCompleted == null)) {
-                this.GradMediciInFarmaciaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGradMediciInFarmaciaOperationCompleted);
-            }
-            this.InvokeAsync("GradMediciInFarmacia", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        idfarma,
-                        ordine}, this.GradMediciInFarmaciaOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback ErroreDPCOperationCompleted;
         
-        private void OnGradMediciInFarmaciaOperationCompleted(object arg) {
-            if ((this.hl != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new GradMediciInFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback AnnullaErroreFarmaciaOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaATC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public GradATC[] GraduatoriaATC(string prov, string flusso, string inizio, string fine, string atc, string farmaci, string ordine) {
-            object[] results = this.Invoke("GraduatoriaATC", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        atc,
-                        farmaci,
-                        ordine});
-            return ((GradATC[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback FindByAnagOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginGraduatoriaATC(string prov, string flusso, string inizio, string fine, string atc, string farmaci, string ordine, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GraduatoriaATC", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        atc,
-                        farmaci,
-                        ordine}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback FindByCFOperationCompleted;
         
-        /// <remarks/>
-        public GradATC[] EndGraduatoriaATC(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((GradATC[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback FindFarmaOperationCompleted;
         
-        /// <remarks/>
-        public void GraduatoriaATCAsync(string prov, string flusso, string inizio, string fine, string atc, string farmaci, string ordine) {
-            this.GraduatoriaATCAsync(prov, flusso, inizio, fine, atc, farmaci, ordine, null);
-        }
+        private System.Threading.SendOrPostCallback FindFarmaByIdOperationCompleted;
         
-        /// <remarks/>
-        public void GraduatoriaATCAsync(string prov, string flusso, string inizio, string fine, string atc, string farmaci, string ordine, object userState) {
-            if ((this.GraduatoriaATCOperationCompleted == null)) {
-                this.GraduatoriaATCOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGraduatoriaATCOperationCompleted);
-            }
-            this.InvokeAsync("GraduatoriaATC", new object[] {
-                        prov,
-                        flusso,
-                        inizio,
-                        fine,
-                        atc,
-                        farmaci,
-                        ordine}, this.GraduatoriaATCOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback FarmacoDPCbyAICOperationCompleted;
         
-        private void OnGraduatoriaATCOperationCompleted(object arg) {
-            if ((this.hm != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new GraduatoriaATCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback FarmacoDPCbyATCOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/AnagraficaAssistito", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Assistito[] AnagraficaAssistito(string prov, string codfisc) {
-            object[] results = this.Invoke("AnagraficaAssistito", new object[] {
-                        prov,
-                        codfisc});
-            return ((Assistito[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback FarmacoDPCbyPattivoOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginAnagraficaAssistito(string prov, string codfisc, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("AnagraficaAssistito", new object[] {
-                        prov,
-                        codfisc}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback FindPTOperationCompleted;
         
-        /// <remarks/>
-        public Assistito[] EndAnagraficaAssistito(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((Assistito[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback FindPTByFarmaciaOperationCompleted;
         
-        /// <remarks/>
-        public void AnagraficaAssistitoAsync(string prov, string codfisc) {
-            this.AnagraficaAssistitoAsync(prov, codfisc, null);
-        }
+        private System.Threading.SendOrPostCallback FindPTByBrancaOperationCompleted;
         
-        /// <remarks/>
-        public void AnagraficaAssistitoAsync(string prov, string codfisc, object userState) {
-            if ((this.AnagraficaAssistitoOperationCompleted == null)) {
-                this.AnagraficaAssistitoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAnagraficaAssistitoOperationCompleted);
-            }
-            this.InvokeAsync("AnagraficaAssistito", new object[] {
-                        prov,
-                        codfisc}, this.AnagraficaAssistitoOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback FindPTAIROperationCompleted;
         
-        private void OnAnagraficaAssistitoOperationCompleted(object arg) {
-            if ((this.hn != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new AnagraficaAssistitoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback FindMyPTByMeseOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/AssistitiInCarico", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Assistito[] AssistitiInCarico(string prov, string idfarma) {
-            object[] results = this.Invoke("AssistitiInCarico", new object[] {
-                        prov,
-                        idfarma});
-            return ((Assistito[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback FindMyPTInScadenzaMeseOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginAssistitiInCarico(string prov, string idfarma, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("AssistitiInCarico", new object[] {
-                        prov,
-                        idfarma}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback FindFarmaRegToDateByAICOperationCompleted;
         
-        /// <remarks/>
-        public Assistito[] EndAssistitiInCarico(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((Assistito[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback FindFarmaRegStoricoByAICOperationCompleted;
         
-        /// <remarks/>
-        public void AssistitiInCaricoAsync(string prov, string idfarma) {
-            this.AssistitiInCaricoAsync(prov, idfarma, null);
-        }
+        private System.Threading.SendOrPostCallback FindFarmaByNomeOperationCompleted;
         
-        /// <remarks/>
-        public void AssistitiInCaricoAsync(string prov, string idfarma, object userState) {
-            if ((this.AssistitiInCaricoOperationCompleted == null)) {
-                this.AssistitiInCaricoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAssistitiInCaricoOperationCompleted);
-            }
-            this.InvokeAsync("AssistitiInCarico", new object[] {
-                        prov,
-                        idfarma}, this.AssistitiInCaricoOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback FindFarmaByPrincipioOperationCompleted;
         
-        private void OnAssistitiInCaricoOperationCompleted(object arg) {
-            if ((this.ho != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new AssistitiInCaricoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback FindFarmaByATCOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaAssistibili", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Assistito[] ListaAssistibili(string prov, string nome) {
-            object[] results = this.Invoke("ListaAssistibili", new object[] {
-                        prov,
-                        nome});
-            return ((Assistito[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback FindActivePTDDROperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginListaAssistibili(string prov, string nome, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("ListaAssistibili", new object[] {
-                        prov,
-                        nome}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback FindPTDDRByDateOperationCompleted;
         
-        /// <remarks/>
-        public Assistito[] EndListaAssistibili(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((Assistito[])(results[0]));
-        }
+        private System.Threading.SendOrPostCallback CalendarioErogazioniO2OperationCompleted;
         
-        /// <remarks/>
-        public void ListaAssistibiliAsync(string prov, string nome) {
-            this.ListaAssistibiliAsync(prov, nome, null);
-        }
+        private System.Threading.SendOrPostCallback LoadActivePTDDROperationCompleted;
         
-        /// <remarks/>
-        public void ListaAssistibiliAsync(string prov, string nome, object userState) {
-            if ((this.ListaAssistibiliOperationCompleted == null)) {
-                this.ListaAssistibiliOperationCompleted = new System.Threading.SendOrPostCallback(this.OnListaAssistibiliOperationCompleted);
-            }
-            this.InvokeAsync("ListaAssistibili", new object[] {
-                        prov,
-                        nome}, this.ListaAssistibiliOperationCompleted, userState);
-        }
+        private System.Threading.SendOrPostCallback FindLastPTOperationCompleted;
         
-        private void OnListaAssistibiliOperationCompleted(object arg) {
-            if ((this.hp != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new ListaAssistibiliCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        private System.Threading.SendOrPostCallback LoadPTProdottiOperationCompleted;
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateAnagPaziente", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void UpdateAnagPaziente(string prov, Assistito ass) {
-            this.Invoke("UpdateAnagPaziente", new object[] {
-                        prov,
-                        ass});
-        }
+        private System.Threading.SendOrPostCallback ErogaPTProdottiOperationCompleted;
         
-        /// <remarks/>
-        public System.IAsyncResult BeginUpdateAnagPaziente(string prov, Assistito ass, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("UpdateAnagPaziente", new object[] {
-                        prov,
-                        ass}, callback, asyncState);
-        }
+        private System.Threading.SendOrPostCallback ErogaPTOssigenoOperationCompleted;
         
-        /// <remarks/>
-        public void EndUpdateAnagPaziente(System.IAsyncResult asyncResult) {
-            this.EndInvoke(asyncResult);
-        }
+        private System.Threading.SendOrPostCallback ErogaPTOssigenoxBomboleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ErogaPTProdottixTurnoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ListaErogazioniO2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ListaErogazioniOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ListaErogazioniParaFarmaciOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ResetNonFatturareOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetNonFatturareOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetFatturaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ListaErogazioniParaFarmaciDaFatturareOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancellaErogazioneParaFarmaciOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ErogaParaFarmacoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ErogaParaFarmacoByDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindParaFarmacoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ErogaParaFarmacoASPOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMedicoByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMedicoByCodiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMedicoByCodFiscOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ListaMediciOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GraduatoriaMediciOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GradMediciInFarmaciaOperationCompleted;
         
-        /// <remarks/>
-        public void UpdateAnagPazienteAsync(string prov, Assistito ass) {
-            this.UpdateAnagPazienteAsync(prov, ass, null);
+        private System.Threading.SendOrPostCallback GraduatoriaATCOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AnagraficaAssistitoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AssistitiInCaricoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ListaAssistibiliOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateAnagPazienteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback InsertNewPazienteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ElencoPazientixDiagnosiOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadPatologieOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadPTCategorieOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadPTTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadTemplateProdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadProntuarioPHTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadFarmacieDDROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadFarmacieOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadListaFarmacieOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback _LoadFarmaciaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadProvidersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadStruttureOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadDiagnosiOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadHeaderPTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback InsertNewStandardPTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateStandardPTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadStandardPTOperationCompleted;
+        
+        public WSTelreto() {
+            this.Url = "https://www.pharmadata.example/WS/PharmaService.asmx";
         }
+        
+        public event PT_OssigenoPresaInCaricoCompletedEventHandler PT_OssigenoPresaInCaricoCompleted;
+        
+        public event LoadOssigenoPTListCompletedEventHandler LoadOssigenoPTListCompleted;
+        
+        public event LoadOssigenoPTCompletedEventHandler LoadOssigenoPTCompleted;
+        
+        public event LoadAproteiciPTCompletedEventHandler LoadAproteiciPTCompleted;
+        
+        public event ClosePTCompletedEventHandler ClosePTCompleted;
+        
+        public event CloseAllPTCompletedEventHandler CloseAllPTCompleted;
+        
+        public event InsertNewOssigenoPTCompletedEventHandler InsertNewOssigenoPTCompleted;
+        
+        public event UpdateOssigenoPTCompletedEventHandler UpdateOssigenoPTCompleted;
+        
+        public event InsertNewAproteiciPTCompletedEventHandler InsertNewAproteiciPTCompleted;
+        
+        public event UpdateAproteiciPTCompletedEventHandler UpdateAproteiciPTCompleted;
+        
+        public event ChiudiERinnovaStandardCompletedEventHandler ChiudiERinnovaStandardCompleted;
     }
 }
-
-#pragma warning restore 1591
