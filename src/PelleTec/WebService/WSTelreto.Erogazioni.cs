@@ -89,9 +89,9 @@ namespace PelleTec.WebService {
     private void OnErogaPTOssigenoOperationCompleted(object arg) {
         // When this field is null the completion stops here. No one sees the result or the error,
         // including that of a failed call.
-        if ((this.gr != null)) {
+        if ((this.erogaPTOssigenoCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gr(this, new ErogaPTOssigenoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.erogaPTOssigenoCompleted(this, new ErogaPTOssigenoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -160,9 +160,9 @@ namespace PelleTec.WebService {
     /// Completion is only delivered when this field is set, as with the other operations.
     /// </summary>
     private void OnErogaPTOssigenoxBomboleOperationCompleted(object arg) {
-        if ((this.gs != null)) {
+        if ((this.erogaPTOssigenoxBomboleCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gs(this, new ErogaPTOssigenoxBomboleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.erogaPTOssigenoxBomboleCompleted(this, new ErogaPTOssigenoxBomboleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -224,9 +224,9 @@ namespace PelleTec.WebService {
     }
 
     private void OnErogaPTProdottixTurnoOperationCompleted(object arg) {
-        if ((this.gt != null)) {
+        if ((this.erogaPTProdottixTurnoCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gt(this, new ErogaPTProdottixTurnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.erogaPTProdottixTurnoCompleted(this, new ErogaPTProdottixTurnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -282,9 +282,9 @@ namespace PelleTec.WebService {
     }
 
     private void OnListaErogazioniO2OperationCompleted(object arg) {
-        if ((this.gu != null)) {
+        if ((this.listaErogazioniO2Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gu(this, new ListaErogazioniO2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.listaErogazioniO2Completed(this, new ListaErogazioniO2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -335,9 +335,9 @@ namespace PelleTec.WebService {
     }
 
     private void OnListaErogazioniOperationCompleted(object arg) {
-        if ((this.gv != null)) {
+        if ((this.listaErogazioniCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gv(this, new ListaErogazioniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.listaErogazioniCompleted(this, new ListaErogazioniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -387,9 +387,9 @@ namespace PelleTec.WebService {
     }
 
     private void OnListaErogazioniParaFarmaciOperationCompleted(object arg) {
-        if ((this.gw != null)) {
+        if ((this.listaErogazioniParaFarmaciCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gw(this, new ListaErogazioniParaFarmaciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.listaErogazioniParaFarmaciCompleted(this, new ListaErogazioniParaFarmaciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -433,11 +433,11 @@ namespace PelleTec.WebService {
     }
 
     private void OnResetNonFatturareOperationCompleted(object arg) {
-        if ((this.gx != null)) {
+        if ((this.resetNonFatturareCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Void operations raise the plain AsyncCompletedEventArgs. A handler gets Error,
             // Cancelled and UserState, but there is no result to read.
-            this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.resetNonFatturareCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -477,10 +477,10 @@ namespace PelleTec.WebService {
     }
 
     private void OnSetNonFatturareOperationCompleted(object arg) {
-        if ((this.gy != null)) {
+        if ((this.setNonFatturareCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // As with the other void operations, Error is the only sign that the call failed.
-            this.gy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setNonFatturareCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -526,9 +526,9 @@ namespace PelleTec.WebService {
     }
 
     private void OnSetFatturaOperationCompleted(object arg) {
-        if ((this.gz != null)) {
+        if ((this.setFatturaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setFatturaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -579,9 +579,9 @@ namespace PelleTec.WebService {
     }
 
     private void OnListaErogazioniParaFarmaciDaFatturareOperationCompleted(object arg) {
-        if ((this.ha != null)) {
+        if ((this.listaErogazioniParaFarmaciDaFatturareCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ha(this, new ListaErogazioniParaFarmaciDaFatturareCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.listaErogazioniParaFarmaciDaFatturareCompleted(this, new ListaErogazioniParaFarmaciDaFatturareCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -628,9 +628,9 @@ namespace PelleTec.WebService {
     }
 
     private void OnCancellaErogazioneParaFarmaciOperationCompleted(object arg) {
-        if ((this.hb != null)) {
+        if ((this.cancellaErogazioneParaFarmaciCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hb(this, new CancellaErogazioneParaFarmaciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.cancellaErogazioneParaFarmaciCompleted(this, new CancellaErogazioneParaFarmaciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -676,9 +676,9 @@ namespace PelleTec.WebService {
     /// completion on this class.
     /// </summary>
     private void OnErogaParaFarmacoOperationCompleted(object arg) {
-        if ((this.hc != null)) {
+        if ((this.erogaParaFarmacoCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hc(this, new ErogaParaFarmacoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.erogaParaFarmacoCompleted(this, new ErogaParaFarmacoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     }

@@ -7,7 +7,7 @@ namespace PelleTec.WebService {
 
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private FindFarmaRegToDateByAICCompletedEventHandler ge;
+        private FindFarmaRegToDateByAICCompletedEventHandler findFarmaRegToDateByAICCompleted;
 
         /// <summary>
         /// Unlike a field-like event, this accessor pair has no lock, so a Combine racing with a
@@ -20,18 +20,18 @@ namespace PelleTec.WebService {
                 // the result has to be written back to the field. Combining with a null field
                 // gives just the new handler. Adding the same handler twice makes it run twice per
                 // completion.
-                this.ge = ((FindFarmaRegToDateByAICCompletedEventHandler)(System.Delegate.Combine(this.ge, value)));
+                this.findFarmaRegToDateByAICCompleted = ((FindFarmaRegToDateByAICCompletedEventHandler)(System.Delegate.Combine(this.findFarmaRegToDateByAICCompleted, value)));
             }
             remove {
                 // Delegate.Remove drops only the last occurrence of the handler. Removing the only
                 // handler leaves the field null, and removing one that was never added leaves the
                 // field unchanged without an error. Any code that raises this event must check the
                 // field for null first.
-                this.ge = ((FindFarmaRegToDateByAICCompletedEventHandler)(System.Delegate.Remove(this.ge, value)));
+                this.findFarmaRegToDateByAICCompleted = ((FindFarmaRegToDateByAICCompletedEventHandler)(System.Delegate.Remove(this.findFarmaRegToDateByAICCompleted, value)));
             }
         }
         
-        private FindFarmaRegStoricoByAICCompletedEventHandler gf;
+        private FindFarmaRegStoricoByAICCompletedEventHandler findFarmaRegStoricoByAICCompleted;
 
         /// <summary>
         /// The history lookup by AIC keeps its handlers in a separate field from the lookup up to a
@@ -39,14 +39,14 @@ namespace PelleTec.WebService {
         /// </summary>
         public event FindFarmaRegStoricoByAICCompletedEventHandler FindFarmaRegStoricoByAICCompleted {
             add {
-                this.gf = ((FindFarmaRegStoricoByAICCompletedEventHandler)(System.Delegate.Combine(this.gf, value)));
+                this.findFarmaRegStoricoByAICCompleted = ((FindFarmaRegStoricoByAICCompletedEventHandler)(System.Delegate.Combine(this.findFarmaRegStoricoByAICCompleted, value)));
             }
             remove {
-                this.gf = ((FindFarmaRegStoricoByAICCompletedEventHandler)(System.Delegate.Remove(this.gf, value)));
+                this.findFarmaRegStoricoByAICCompleted = ((FindFarmaRegStoricoByAICCompletedEventHandler)(System.Delegate.Remove(this.findFarmaRegStoricoByAICCompleted, value)));
             }
         }
 
-        private FindFarmaByNomeCompletedEventHandler gh;
+        private FindFarmaByNomeCompletedEventHandler findFarmaByNomeCompleted;
 
         /// <summary>
         /// Each completion event has its own delegate type and its own backing field. The cast
@@ -55,36 +55,36 @@ namespace PelleTec.WebService {
         /// </summary>
         public event FindFarmaByNomeCompletedEventHandler FindFarmaByNomeCompleted {
             add {
-                this.gh = ((FindFarmaByNomeCompletedEventHandler)(System.Delegate.Combine(this.gh, value)));
+                this.findFarmaByNomeCompleted = ((FindFarmaByNomeCompletedEventHandler)(System.Delegate.Combine(this.findFarmaByNomeCompleted, value)));
             }
             remove {
-                this.gh = ((FindFarmaByNomeCompletedEventHandler)(System.Delegate.Remove(this.gh, value)));
+                this.findFarmaByNomeCompleted = ((FindFarmaByNomeCompletedEventHandler)(System.Delegate.Remove(this.findFarmaByNomeCompleted, value)));
             }
         }
         
-        private FindFarmaByPrincipioCompletedEventHandler gi;
+        private FindFarmaByPrincipioCompletedEventHandler findFarmaByPrincipioCompleted;
 
         public event FindFarmaByPrincipioCompletedEventHandler FindFarmaByPrincipioCompleted {
             add {
-                this.gi = ((FindFarmaByPrincipioCompletedEventHandler)(System.Delegate.Combine(this.gi, value)));
+                this.findFarmaByPrincipioCompleted = ((FindFarmaByPrincipioCompletedEventHandler)(System.Delegate.Combine(this.findFarmaByPrincipioCompleted, value)));
             }
             remove {
-                this.gi = ((FindFarmaByPrincipioCompletedEventHandler)(System.Delegate.Remove(this.gi, value)));
+                this.findFarmaByPrincipioCompleted = ((FindFarmaByPrincipioCompletedEventHandler)(System.Delegate.Remove(this.findFarmaByPrincipioCompleted, value)));
             }
         }
         
-        private FindFarmaByATCCompletedEventHandler gj;
+        private FindFarmaByATCCompletedEventHandler findFarmaByATCCompleted;
 
         public event FindFarmaByATCCompletedEventHandler FindFarmaByATCCompleted {
             add {
-                this.gj = ((FindFarmaByATCCompletedEventHandler)(System.Delegate.Combine(this.gj, value)));
+                this.findFarmaByATCCompleted = ((FindFarmaByATCCompletedEventHandler)(System.Delegate.Combine(this.findFarmaByATCCompleted, value)));
             }
             remove {
-                this.gj = ((FindFarmaByATCCompletedEventHandler)(System.Delegate.Remove(this.gj, value)));
+                this.findFarmaByATCCompleted = ((FindFarmaByATCCompletedEventHandler)(System.Delegate.Remove(this.findFarmaByATCCompleted, value)));
             }
         }
         
-        private FindActivePTDDRCompletedEventHandler gk;
+        private FindActivePTDDRCompletedEventHandler findActivePTDDRCompleted;
 
         /// <summary>
         /// The active therapy plan search and the search by date below keep separate handler lists.
@@ -92,36 +92,36 @@ namespace PelleTec.WebService {
         /// </summary>
         public event FindActivePTDDRCompletedEventHandler FindActivePTDDRCompleted {
             add {
-                this.gk = ((FindActivePTDDRCompletedEventHandler)(System.Delegate.Combine(this.gk, value)));
+                this.findActivePTDDRCompleted = ((FindActivePTDDRCompletedEventHandler)(System.Delegate.Combine(this.findActivePTDDRCompleted, value)));
             }
             remove {
-                this.gk = ((FindActivePTDDRCompletedEventHandler)(System.Delegate.Remove(this.gk, value)));
+                this.findActivePTDDRCompleted = ((FindActivePTDDRCompletedEventHandler)(System.Delegate.Remove(this.findActivePTDDRCompleted, value)));
             }
         }
         
-        private FindPTDDRByDateCompletedEventHandler gl;
+        private FindPTDDRByDateCompletedEventHandler findPTDDRByDateCompleted;
 
         public event FindPTDDRByDateCompletedEventHandler FindPTDDRByDateCompleted {
             add {
-                this.gl = ((FindPTDDRByDateCompletedEventHandler)(System.Delegate.Combine(this.gl, value)));
+                this.findPTDDRByDateCompleted = ((FindPTDDRByDateCompletedEventHandler)(System.Delegate.Combine(this.findPTDDRByDateCompleted, value)));
             }
             remove {
-                this.gl = ((FindPTDDRByDateCompletedEventHandler)(System.Delegate.Remove(this.gl, value)));
+                this.findPTDDRByDateCompleted = ((FindPTDDRByDateCompletedEventHandler)(System.Delegate.Remove(this.findPTDDRByDateCompleted, value)));
             }
         }
         
-        private CalendarioErogazioniO2CompletedEventHandler gm;
+        private CalendarioErogazioniO2CompletedEventHandler calendarioErogazioniO2Completed;
 
         public event CalendarioErogazioniO2CompletedEventHandler CalendarioErogazioniO2Completed {
             add {
-                this.gm = ((CalendarioErogazioniO2CompletedEventHandler)(System.Delegate.Combine(this.gm, value)));
+                this.calendarioErogazioniO2Completed = ((CalendarioErogazioniO2CompletedEventHandler)(System.Delegate.Combine(this.calendarioErogazioniO2Completed, value)));
             }
             remove {
-                this.gm = ((CalendarioErogazioniO2CompletedEventHandler)(System.Delegate.Remove(this.gm, value)));
+                this.calendarioErogazioniO2Completed = ((CalendarioErogazioniO2CompletedEventHandler)(System.Delegate.Remove(this.calendarioErogazioniO2Completed, value)));
             }
         }
 
-        private LoadActivePTDDRCompletedEventHandler gn;
+        private LoadActivePTDDRCompletedEventHandler loadActivePTDDRCompleted;
 
         /// <summary>
         /// Loading the active plans is a different operation from finding them above, and it raises
@@ -129,47 +129,47 @@ namespace PelleTec.WebService {
         /// </summary>
         public event LoadActivePTDDRCompletedEventHandler LoadActivePTDDRCompleted {
             add {
-                this.gn = ((LoadActivePTDDRCompletedEventHandler)(System.Delegate.Combine(this.gn, value)));
+                this.loadActivePTDDRCompleted = ((LoadActivePTDDRCompletedEventHandler)(System.Delegate.Combine(this.loadActivePTDDRCompleted, value)));
             }
             remove {
-                this.gn = ((LoadActivePTDDRCompletedEventHandler)(System.Delegate.Remove(this.gn, value)));
+                this.loadActivePTDDRCompleted = ((LoadActivePTDDRCompletedEventHandler)(System.Delegate.Remove(this.loadActivePTDDRCompleted, value)));
             }
         }
 
-        private FindLastPTCompletedEventHandler go;
+        private FindLastPTCompletedEventHandler findLastPTCompleted;
 
         public event FindLastPTCompletedEventHandler FindLastPTCompleted {
             add {
-                this.go = ((FindLastPTCompletedEventHandler)(System.Delegate.Combine(this.go, value)));
+                this.findLastPTCompleted = ((FindLastPTCompletedEventHandler)(System.Delegate.Combine(this.findLastPTCompleted, value)));
             }
             remove {
-                this.go = ((FindLastPTCompletedEventHandler)(System.Delegate.Remove(this.go, value)));
+                this.findLastPTCompleted = ((FindLastPTCompletedEventHandler)(System.Delegate.Remove(this.findLastPTCompleted, value)));
             }
         }
         
-        private LoadPTProdottiCompletedEventHandler gp;
+        private LoadPTProdottiCompletedEventHandler loadPTProdottiCompleted;
 
         public event LoadPTProdottiCompletedEventHandler LoadPTProdottiCompleted {
             add {
-                this.gp = ((LoadPTProdottiCompletedEventHandler)(System.Delegate.Combine(this.gp, value)));
+                this.loadPTProdottiCompleted = ((LoadPTProdottiCompletedEventHandler)(System.Delegate.Combine(this.loadPTProdottiCompleted, value)));
             }
             remove {
-                this.gp = ((LoadPTProdottiCompletedEventHandler)(System.Delegate.Remove(this.gp, value)));
+                this.loadPTProdottiCompleted = ((LoadPTProdottiCompletedEventHandler)(System.Delegate.Remove(this.loadPTProdottiCompleted, value)));
             }
         }
 
-        private ErogaPTProdottiCompletedEventHandler gq;
+        private ErogaPTProdottiCompletedEventHandler erogaPTProdottiCompleted;
 
         public event ErogaPTProdottiCompletedEventHandler ErogaPTProdottiCompleted {
             add {
-                this.gq = ((ErogaPTProdottiCompletedEventHandler)(System.Delegate.Combine(this.gq, value)));
+                this.erogaPTProdottiCompleted = ((ErogaPTProdottiCompletedEventHandler)(System.Delegate.Combine(this.erogaPTProdottiCompleted, value)));
             }
             remove {
-                this.gq = ((ErogaPTProdottiCompletedEventHandler)(System.Delegate.Remove(this.gq, value)));
+                this.erogaPTProdottiCompleted = ((ErogaPTProdottiCompletedEventHandler)(System.Delegate.Remove(this.erogaPTProdottiCompleted, value)));
             }
         }
 
-        private ErogaPTOssigenoCompletedEventHandler gr;
+        private ErogaPTOssigenoCompletedEventHandler erogaPTOssigenoCompleted;
 
         /// <summary>
         /// The oxygen delivery, the delivery by cylinders and the delivery by shift each keep their
@@ -177,69 +177,69 @@ namespace PelleTec.WebService {
         /// </summary>
         public event ErogaPTOssigenoCompletedEventHandler ErogaPTOssigenoCompleted {
             add {
-                this.gr = ((ErogaPTOssigenoCompletedEventHandler)(System.Delegate.Combine(this.gr, value)));
+                this.erogaPTOssigenoCompleted = ((ErogaPTOssigenoCompletedEventHandler)(System.Delegate.Combine(this.erogaPTOssigenoCompleted, value)));
             }
             remove {
-                this.gr = ((ErogaPTOssigenoCompletedEventHandler)(System.Delegate.Remove(this.gr, value)));
+                this.erogaPTOssigenoCompleted = ((ErogaPTOssigenoCompletedEventHandler)(System.Delegate.Remove(this.erogaPTOssigenoCompleted, value)));
             }
         }
         
-        private ErogaPTOssigenoxBomboleCompletedEventHandler gs;
+        private ErogaPTOssigenoxBomboleCompletedEventHandler erogaPTOssigenoxBomboleCompleted;
 
         public event ErogaPTOssigenoxBomboleCompletedEventHandler ErogaPTOssigenoxBomboleCompleted {
             add {
-                this.gs = ((ErogaPTOssigenoxBomboleCompletedEventHandler)(System.Delegate.Combine(this.gs, value)));
+                this.erogaPTOssigenoxBomboleCompleted = ((ErogaPTOssigenoxBomboleCompletedEventHandler)(System.Delegate.Combine(this.erogaPTOssigenoxBomboleCompleted, value)));
             }
             remove {
-                this.gs = ((ErogaPTOssigenoxBomboleCompletedEventHandler)(System.Delegate.Remove(this.gs, value)));
+                this.erogaPTOssigenoxBomboleCompleted = ((ErogaPTOssigenoxBomboleCompletedEventHandler)(System.Delegate.Remove(this.erogaPTOssigenoxBomboleCompleted, value)));
             }
         }
 
-        private ErogaPTProdottixTurnoCompletedEventHandler gt;
+        private ErogaPTProdottixTurnoCompletedEventHandler erogaPTProdottixTurnoCompleted;
 
         public event ErogaPTProdottixTurnoCompletedEventHandler ErogaPTProdottixTurnoCompleted {
             add {
-                this.gt = ((ErogaPTProdottixTurnoCompletedEventHandler)(System.Delegate.Combine(this.gt, value)));
+                this.erogaPTProdottixTurnoCompleted = ((ErogaPTProdottixTurnoCompletedEventHandler)(System.Delegate.Combine(this.erogaPTProdottixTurnoCompleted, value)));
             }
             remove {
-                this.gt = ((ErogaPTProdottixTurnoCompletedEventHandler)(System.Delegate.Remove(this.gt, value)));
+                this.erogaPTProdottixTurnoCompleted = ((ErogaPTProdottixTurnoCompletedEventHandler)(System.Delegate.Remove(this.erogaPTProdottixTurnoCompleted, value)));
             }
         }
         
-        private ListaErogazioniO2CompletedEventHandler gu;
+        private ListaErogazioniO2CompletedEventHandler listaErogazioniO2Completed;
 
         public event ListaErogazioniO2CompletedEventHandler ListaErogazioniO2Completed {
             add {
-                this.gu = ((ListaErogazioniO2CompletedEventHandler)(System.Delegate.Combine(this.gu, value)));
+                this.listaErogazioniO2Completed = ((ListaErogazioniO2CompletedEventHandler)(System.Delegate.Combine(this.listaErogazioniO2Completed, value)));
             }
             remove {
-                this.gu = ((ListaErogazioniO2CompletedEventHandler)(System.Delegate.Remove(this.gu, value)));
+                this.listaErogazioniO2Completed = ((ListaErogazioniO2CompletedEventHandler)(System.Delegate.Remove(this.listaErogazioniO2Completed, value)));
             }
         }
         
-        private ListaErogazioniCompletedEventHandler gv;
+        private ListaErogazioniCompletedEventHandler listaErogazioniCompleted;
 
         public event ListaErogazioniCompletedEventHandler ListaErogazioniCompleted {
             add {
-                this.gv = ((ListaErogazioniCompletedEventHandler)(System.Delegate.Combine(this.gv, value)));
+                this.listaErogazioniCompleted = ((ListaErogazioniCompletedEventHandler)(System.Delegate.Combine(this.listaErogazioniCompleted, value)));
             }
             remove {
-                this.gv = ((ListaErogazioniCompletedEventHandler)(System.Delegate.Remove(this.gv, value)));
+                this.listaErogazioniCompleted = ((ListaErogazioniCompletedEventHandler)(System.Delegate.Remove(this.listaErogazioniCompleted, value)));
             }
         }
 
-        private ListaErogazioniParaFarmaciCompletedEventHandler gw;
+        private ListaErogazioniParaFarmaciCompletedEventHandler listaErogazioniParaFarmaciCompleted;
 
         public event ListaErogazioniParaFarmaciCompletedEventHandler ListaErogazioniParaFarmaciCompleted {
             add {
-                this.gw = ((ListaErogazioniParaFarmaciCompletedEventHandler)(System.Delegate.Combine(this.gw, value)));
+                this.listaErogazioniParaFarmaciCompleted = ((ListaErogazioniParaFarmaciCompletedEventHandler)(System.Delegate.Combine(this.listaErogazioniParaFarmaciCompleted, value)));
             }
             remove {
-                this.gw = ((ListaErogazioniParaFarmaciCompletedEventHandler)(System.Delegate.Remove(this.gw, value)));
+                this.listaErogazioniParaFarmaciCompleted = ((ListaErogazioniParaFarmaciCompletedEventHandler)(System.Delegate.Remove(this.listaErogazioniParaFarmaciCompleted, value)));
             }
         }
         
-        private ResetNonFatturareCompletedEventHandler gx;
+        private ResetNonFatturareCompletedEventHandler resetNonFatturareCompleted;
 
         /// <summary>
         /// The reset and set operations for the do-not-invoice flag report their completion through
@@ -247,25 +247,25 @@ namespace PelleTec.WebService {
         /// </summary>
         public event ResetNonFatturareCompletedEventHandler ResetNonFatturareCompleted {
             add {
-                this.gx = ((ResetNonFatturareCompletedEventHandler)(System.Delegate.Combine(this.gx, value)));
+                this.resetNonFatturareCompleted = ((ResetNonFatturareCompletedEventHandler)(System.Delegate.Combine(this.resetNonFatturareCompleted, value)));
             }
             remove {
-                this.gx = ((ResetNonFatturareCompletedEventHandler)(System.Delegate.Remove(this.gx, value)));
+                this.resetNonFatturareCompleted = ((ResetNonFatturareCompletedEventHandler)(System.Delegate.Remove(this.resetNonFatturareCompleted, value)));
             }
         }
         
-        private SetNonFatturareCompletedEventHandler gy;
+        private SetNonFatturareCompletedEventHandler setNonFatturareCompleted;
 
         public event SetNonFatturareCompletedEventHandler SetNonFatturareCompleted {
             add {
-                this.gy = ((SetNonFatturareCompletedEventHandler)(System.Delegate.Combine(this.gy, value)));
+                this.setNonFatturareCompleted = ((SetNonFatturareCompletedEventHandler)(System.Delegate.Combine(this.setNonFatturareCompleted, value)));
             }
             remove {
-                this.gy = ((SetNonFatturareCompletedEventHandler)(System.Delegate.Remove(this.gy, value)));
+                this.setNonFatturareCompleted = ((SetNonFatturareCompletedEventHandler)(System.Delegate.Remove(this.setNonFatturareCompleted, value)));
             }
         }
 
-        private SetFatturaCompletedEventHandler gz;
+        private SetFatturaCompletedEventHandler setFatturaCompleted;
 
         /// <summary>
         /// Recording an invoice completes through this event. The list of non-prescription sales
@@ -273,25 +273,25 @@ namespace PelleTec.WebService {
         /// </summary>
         public event SetFatturaCompletedEventHandler SetFatturaCompleted {
             add {
-                this.gz = ((SetFatturaCompletedEventHandler)(System.Delegate.Combine(this.gz, value)));
+                this.setFatturaCompleted = ((SetFatturaCompletedEventHandler)(System.Delegate.Combine(this.setFatturaCompleted, value)));
             }
             remove {
-                this.gz = ((SetFatturaCompletedEventHandler)(System.Delegate.Remove(this.gz, value)));
+                this.setFatturaCompleted = ((SetFatturaCompletedEventHandler)(System.Delegate.Remove(this.setFatturaCompleted, value)));
             }
         }
         
-        private ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler ha;
+        private ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler listaErogazioniParaFarmaciDaFatturareCompleted;
 
         public event ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler ListaErogazioniParaFarmaciDaFatturareCompleted {
             add {
-                this.ha = ((ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler)(System.Delegate.Combine(this.ha, value)));
+                this.listaErogazioniParaFarmaciDaFatturareCompleted = ((ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler)(System.Delegate.Combine(this.listaErogazioniParaFarmaciDaFatturareCompleted, value)));
             }
             remove {
-                this.ha = ((ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler)(System.Delegate.Remove(this.ha, value)));
+                this.listaErogazioniParaFarmaciDaFatturareCompleted = ((ListaErogazioniParaFarmaciDaFatturareCompletedEventHandler)(System.Delegate.Remove(this.listaErogazioniParaFarmaciDaFatturareCompleted, value)));
             }
         }
         
-        private CancellaErogazioneParaFarmaciCompletedEventHandler hb;
+        private CancellaErogazioneParaFarmaciCompletedEventHandler cancellaErogazioneParaFarmaciCompleted;
 
         /// <summary>
         /// Cancelling a non-prescription sale has its own completion event, separate from the
@@ -299,25 +299,25 @@ namespace PelleTec.WebService {
         /// </summary>
         public event CancellaErogazioneParaFarmaciCompletedEventHandler CancellaErogazioneParaFarmaciCompleted {
             add {
-                this.hb = ((CancellaErogazioneParaFarmaciCompletedEventHandler)(System.Delegate.Combine(this.hb, value)));
+                this.cancellaErogazioneParaFarmaciCompleted = ((CancellaErogazioneParaFarmaciCompletedEventHandler)(System.Delegate.Combine(this.cancellaErogazioneParaFarmaciCompleted, value)));
             }
             remove {
-                this.hb = ((CancellaErogazioneParaFarmaciCompletedEventHandler)(System.Delegate.Remove(this.hb, value)));
+                this.cancellaErogazioneParaFarmaciCompleted = ((CancellaErogazioneParaFarmaciCompletedEventHandler)(System.Delegate.Remove(this.cancellaErogazioneParaFarmaciCompleted, value)));
             }
         }
 
-        private ErogaParaFarmacoCompletedEventHandler hc;
+        private ErogaParaFarmacoCompletedEventHandler erogaParaFarmacoCompleted;
 
         public event ErogaParaFarmacoCompletedEventHandler ErogaParaFarmacoCompleted {
             add {
-                this.hc = ((ErogaParaFarmacoCompletedEventHandler)(System.Delegate.Combine(this.hc, value)));
+                this.erogaParaFarmacoCompleted = ((ErogaParaFarmacoCompletedEventHandler)(System.Delegate.Combine(this.erogaParaFarmacoCompleted, value)));
             }
             remove {
-                this.hc = ((ErogaParaFarmacoCompletedEventHandler)(System.Delegate.Remove(this.hc, value)));
+                this.erogaParaFarmacoCompleted = ((ErogaParaFarmacoCompletedEventHandler)(System.Delegate.Remove(this.erogaParaFarmacoCompleted, value)));
             }
         }
         
-        private ErogaParaFarmacoByDateCompletedEventHandler hd;
+        private ErogaParaFarmacoByDateCompletedEventHandler erogaParaFarmacoByDateCompleted;
 
         /// <summary>
         /// Recording a sale by date and recording a sale for the ASP each use their own field. A
@@ -325,32 +325,32 @@ namespace PelleTec.WebService {
         /// </summary>
         public event ErogaParaFarmacoByDateCompletedEventHandler ErogaParaFarmacoByDateCompleted {
             add {
-                this.hd = ((ErogaParaFarmacoByDateCompletedEventHandler)(System.Delegate.Combine(this.hd, value)));
+                this.erogaParaFarmacoByDateCompleted = ((ErogaParaFarmacoByDateCompletedEventHandler)(System.Delegate.Combine(this.erogaParaFarmacoByDateCompleted, value)));
             }
             remove {
-                this.hd = ((ErogaParaFarmacoByDateCompletedEventHandler)(System.Delegate.Remove(this.hd, value)));
+                this.erogaParaFarmacoByDateCompleted = ((ErogaParaFarmacoByDateCompletedEventHandler)(System.Delegate.Remove(this.erogaParaFarmacoByDateCompleted, value)));
             }
         }
         
-        private FindParaFarmacoCompletedEventHandler he;
+        private FindParaFarmacoCompletedEventHandler findParaFarmacoCompleted;
 
         public event FindParaFarmacoCompletedEventHandler FindParaFarmacoCompleted {
             add {
-                this.he = ((FindParaFarmacoCompletedEventHandler)(System.Delegate.Combine(this.he, value)));
+                this.findParaFarmacoCompleted = ((FindParaFarmacoCompletedEventHandler)(System.Delegate.Combine(this.findParaFarmacoCompleted, value)));
             }
             remove {
-                this.he = ((FindParaFarmacoCompletedEventHandler)(System.Delegate.Remove(this.he, value)));
+                this.findParaFarmacoCompleted = ((FindParaFarmacoCompletedEventHandler)(System.Delegate.Remove(this.findParaFarmacoCompleted, value)));
             }
         }
         
-        private ErogaParaFarmacoASPCompletedEventHandler hf;
+        private ErogaParaFarmacoASPCompletedEventHandler erogaParaFarmacoASPCompleted;
 
         public event ErogaParaFarmacoASPCompletedEventHandler ErogaParaFarmacoASPCompleted {
             add {
-                this.hf = ((ErogaParaFarmacoASPCompletedEventHandler)(System.Delegate.Combine(this.hf, value)));
+                this.erogaParaFarmacoASPCompleted = ((ErogaParaFarmacoASPCompletedEventHandler)(System.Delegate.Combine(this.erogaParaFarmacoASPCompleted, value)));
             }
             remove {
-                this.hf = ((ErogaParaFarmacoASPCompletedEventHandler)(System.Delegate.Remove(this.hf, value)));
+                this.erogaParaFarmacoASPCompleted = ((ErogaParaFarmacoASPCompletedEventHandler)(System.Delegate.Remove(this.erogaParaFarmacoASPCompleted, value)));
             }
         }
     }

@@ -108,9 +108,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindFarmaRegToDateByAICOperationCompleted(object arg) {
-        if ((this.ge != null)) {
+        if ((this.findFarmaRegToDateByAICCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ge(this, new FindFarmaRegToDateByAICCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findFarmaRegToDateByAICCompleted(this, new FindFarmaRegToDateByAICCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -154,9 +154,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindFarmaRegStoricoByAICOperationCompleted(object arg) {
-        if ((this.gf != null)) {
+        if ((this.findFarmaRegStoricoByAICCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gf(this, new FindFarmaRegStoricoByAICCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findFarmaRegStoricoByAICCompleted(this, new FindFarmaRegStoricoByAICCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -203,9 +203,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindFarmaByNomeOperationCompleted(object arg) {
-        if ((this.gh != null)) {
+        if ((this.findFarmaByNomeCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gh(this, new FindFarmaByNomeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findFarmaByNomeCompleted(this, new FindFarmaByNomeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -250,9 +250,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindFarmaByPrincipioOperationCompleted(object arg) {
-        if ((this.gi != null)) {
+        if ((this.findFarmaByPrincipioCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gi(this, new FindFarmaByPrincipioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findFarmaByPrincipioCompleted(this, new FindFarmaByPrincipioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -297,9 +297,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindFarmaByATCOperationCompleted(object arg) {
-        if ((this.gj != null)) {
+        if ((this.findFarmaByATCCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gj(this, new FindFarmaByATCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findFarmaByATCCompleted(this, new FindFarmaByATCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -344,9 +344,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindActivePTDDROperationCompleted(object arg) {
-        if ((this.gk != null)) {
+        if ((this.findActivePTDDRCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gk(this, new FindActivePTDDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findActivePTDDRCompleted(this, new FindActivePTDDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -399,9 +399,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindPTDDRByDateOperationCompleted(object arg) {
-        if ((this.gl != null)) {
+        if ((this.findPTDDRByDateCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gl(this, new FindPTDDRByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findPTDDRByDateCompleted(this, new FindPTDDRByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -456,9 +456,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnCalendarioErogazioniO2OperationCompleted(object arg) {
-        if ((this.gm != null)) {
+        if ((this.calendarioErogazioniO2Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gm(this, new CalendarioErogazioniO2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.calendarioErogazioniO2Completed(this, new CalendarioErogazioniO2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -506,9 +506,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnLoadActivePTDDROperationCompleted(object arg) {
-        if ((this.gn != null)) {
+        if ((this.loadActivePTDDRCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gn(this, new LoadActivePTDDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.loadActivePTDDRCompleted(this, new LoadActivePTDDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -559,9 +559,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnFindLastPTOperationCompleted(object arg) {
-        if ((this.go != null)) {
+        if ((this.findLastPTCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.go(this, new FindLastPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.findLastPTCompleted(this, new FindLastPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -606,9 +606,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnLoadPTProdottiOperationCompleted(object arg) {
-        if ((this.gp != null)) {
+        if ((this.loadPTProdottiCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gp(this, new LoadPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.loadPTProdottiCompleted(this, new LoadPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -674,9 +674,9 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnErogaPTProdottiOperationCompleted(object arg) {
-        if ((this.gq != null)) {
+        if ((this.erogaPTProdottiCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gq(this, new ErogaPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.erogaPTProdottiCompleted(this, new ErogaPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

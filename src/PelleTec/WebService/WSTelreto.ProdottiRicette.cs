@@ -33,9 +33,9 @@ namespace PelleTec.WebService {
             // The completion carries only Error, Cancelled and UserState; no Results are read,
             // because this operation is not read for a return value. If nothing is attached to
             // this field, the outcome, including any Error, is dropped without being observed.
-            if ((this.eq != null)) {
+            if ((this._presaInCaricoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._presaInCaricoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -156,11 +156,11 @@ namespace PelleTec.WebService {
         private void OnErogaAirOperationCompleted(object arg) {
             // Errors from the async call never throw. They arrive only in invokeArgs.Error, so
             // leaving this field null discards them along with the result.
-            if ((this.er != null)) {
+            if ((this.erogaAirCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on as the raw object array; the typed args class is
                 // responsible for reading the AIR value from it.
-                this.er(this, new ErogaAirCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erogaAirCompleted(this, new ErogaAirCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -206,9 +206,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnQueryProdottiOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.queryProdottiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new QueryProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryProdottiCompleted(this, new QueryProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -252,9 +252,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnQueryRicetteOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.queryRicetteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new QueryRicetteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryRicetteCompleted(this, new QueryRicetteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -295,9 +295,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnGraduatoriaAssistitiOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.graduatoriaAssistitiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new GraduatoriaAssistitiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.graduatoriaAssistitiCompleted(this, new GraduatoriaAssistitiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -338,9 +338,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnLoadAssRankAnniOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.loadAssRankAnniCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new LoadAssRankAnniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadAssRankAnniCompleted(this, new LoadAssRankAnniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnPD_LoadStandardPTOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.pd_LoadStandardPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new PD_LoadStandardPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd_LoadStandardPTCompleted(this, new PD_LoadStandardPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -433,9 +433,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnPD_ListaErogazioniOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.pd_ListaErogazioniCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new PD_ListaErogazioniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd_ListaErogazioniCompleted(this, new PD_ListaErogazioniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -476,9 +476,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnPD_LoadErogazioneOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.pd_LoadErogazioneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new PD_LoadErogazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd_LoadErogazioneCompleted(this, new PD_LoadErogazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -522,9 +522,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnPD_LoadPTProdottiOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.pd_LoadPTProdottiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new PD_LoadPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd_LoadPTProdottiCompleted(this, new PD_LoadPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -582,9 +582,9 @@ namespace PelleTec.WebService {
         }
         
         private void OnPD_ErogaPTProdottixTurnoOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.pd_ErogaPTProdottixTurnoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new PD_ErogaPTProdottixTurnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd_ErogaPTProdottixTurnoCompleted(this, new PD_ErogaPTProdottixTurnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -635,11 +635,11 @@ namespace PelleTec.WebService {
         /// read.
         /// </summary>
         private void OnPD_AggiornaErogazioneOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.pd_AggiornaErogazioneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any Error from the update reaches a subscriber only through these args, and only
                 // if the field above is set.
-                this.fb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd_AggiornaErogazioneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -8,201 +8,201 @@ namespace PelleTec.WebService {
     
     
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private GetBudgetCompletedEventHandler ea;
+        private GetBudgetCompletedEventHandler getBudgetCompleted;
 
         /// <remarks/>
         public event GetBudgetCompletedEventHandler GetBudgetCompleted {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { getBudgetCompleted += value; }
+            remove { getBudgetCompleted -= value; }
         }
-        private LoadAnniCompletedEventHandler eb;
+        private LoadAnniCompletedEventHandler loadAnniCompleted;
 
         /// <remarks/>
         public event LoadAnniCompletedEventHandler LoadAnniCompleted {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { loadAnniCompleted += value; }
+            remove { loadAnniCompleted -= value; }
         }
-        private LoadAnniFlussoCompletedEventHandler ec;
+        private LoadAnniFlussoCompletedEventHandler loadAnniFlussoCompleted;
 
         /// <remarks/>
         public event LoadAnniFlussoCompletedEventHandler LoadAnniFlussoCompleted {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { loadAnniFlussoCompleted += value; }
+            remove { loadAnniFlussoCompleted -= value; }
         }
-        private LoadStoricoCompletedEventHandler ed;
+        private LoadStoricoCompletedEventHandler loadStoricoCompleted;
 
         /// <remarks/>
         public event LoadStoricoCompletedEventHandler LoadStoricoCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { loadStoricoCompleted += value; }
+            remove { loadStoricoCompleted -= value; }
         }
-        private LoadStoricoFCompletedEventHandler ee;
+        private LoadStoricoFCompletedEventHandler loadStoricoFCompleted;
 
         /// <remarks/>
         public event LoadStoricoFCompletedEventHandler LoadStoricoFCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { loadStoricoFCompleted += value; }
+            remove { loadStoricoFCompleted -= value; }
         }
-        private LoadPeriodiCompletedEventHandler ef;
+        private LoadPeriodiCompletedEventHandler loadPeriodiCompleted;
 
         /// <remarks/>
         public event LoadPeriodiCompletedEventHandler LoadPeriodiCompleted {
-            add { ef += value; }
-            remove { ef -= value; }
+            add { loadPeriodiCompleted += value; }
+            remove { loadPeriodiCompleted -= value; }
         }
-        private LoadBrancheCompletedEventHandler eg;
+        private LoadBrancheCompletedEventHandler loadBrancheCompleted;
 
         /// <remarks/>
         public event LoadBrancheCompletedEventHandler LoadBrancheCompleted {
-            add { eg += value; }
-            remove { eg -= value; }
+            add { loadBrancheCompleted += value; }
+            remove { loadBrancheCompleted -= value; }
         }
-        private LoadRegioniCompletedEventHandler eh;
+        private LoadRegioniCompletedEventHandler loadRegioniCompleted;
 
         /// <remarks/>
         public event LoadRegioniCompletedEventHandler LoadRegioniCompleted {
-            add { eh += value; }
-            remove { eh -= value; }
+            add { loadRegioniCompleted += value; }
+            remove { loadRegioniCompleted -= value; }
         }
-        private GetNascitaFromCodfiscCompletedEventHandler ei;
+        private GetNascitaFromCodfiscCompletedEventHandler getNascitaFromCodfiscCompleted;
 
         /// <remarks/>
         public event GetNascitaFromCodfiscCompletedEventHandler GetNascitaFromCodfiscCompleted {
-            add { ei += value; }
-            remove { ei -= value; }
+            add { getNascitaFromCodfiscCompleted += value; }
+            remove { getNascitaFromCodfiscCompleted -= value; }
         }
-        private ListaComuniFromASLCompletedEventHandler ej;
+        private ListaComuniFromASLCompletedEventHandler listaComuniFromASLCompleted;
 
         /// <remarks/>
         public event ListaComuniFromASLCompletedEventHandler ListaComuniFromASLCompleted {
-            add { ej += value; }
-            remove { ej -= value; }
+            add { listaComuniFromASLCompleted += value; }
+            remove { listaComuniFromASLCompleted -= value; }
         }
-        private LoadIRC_StadiazioneCompletedEventHandler ek;
+        private LoadIRC_StadiazioneCompletedEventHandler loadIRC_StadiazioneCompleted;
 
         /// <remarks/>
         public event LoadIRC_StadiazioneCompletedEventHandler LoadIRC_StadiazioneCompleted {
-            add { ek += value; }
-            remove { ek -= value; }
+            add { loadIRC_StadiazioneCompleted += value; }
+            remove { loadIRC_StadiazioneCompleted -= value; }
         }
-        private LoadIRC_MDFGCompletedEventHandler el;
+        private LoadIRC_MDFGCompletedEventHandler loadIRC_MDFGCompleted;
 
         /// <remarks/>
         public event LoadIRC_MDFGCompletedEventHandler LoadIRC_MDFGCompleted {
-            add { el += value; }
-            remove { el -= value; }
+            add { loadIRC_MDFGCompleted += value; }
+            remove { loadIRC_MDFGCompleted -= value; }
         }
-        private SendPTNotifyCompletedEventHandler em;
+        private SendPTNotifyCompletedEventHandler sendPTNotifyCompleted;
 
         /// <remarks/>
         public event SendPTNotifyCompletedEventHandler SendPTNotifyCompleted {
-            add { em += value; }
-            remove { em -= value; }
+            add { sendPTNotifyCompleted += value; }
+            remove { sendPTNotifyCompleted -= value; }
         }
-        private _SendPTNotifyCompletedEventHandler en;
+        private _SendPTNotifyCompletedEventHandler _sendPTNotifyCompleted;
 
         /// <remarks/>
         public event _SendPTNotifyCompletedEventHandler _SendPTNotifyCompleted {
-            add { en += value; }
-            remove { en -= value; }
+            add { _sendPTNotifyCompleted += value; }
+            remove { _sendPTNotifyCompleted -= value; }
         }
-        private _SendPTNotifyExCompletedEventHandler eo;
+        private _SendPTNotifyExCompletedEventHandler _sendPTNotifyExCompleted;
 
         /// <remarks/>
         public event _SendPTNotifyExCompletedEventHandler _SendPTNotifyExCompleted {
-            add { eo += value; }
-            remove { eo -= value; }
+            add { _sendPTNotifyExCompleted += value; }
+            remove { _sendPTNotifyExCompleted -= value; }
         }
-        private _SendAlarmToDistrettoCompletedEventHandler ep;
+        private _SendAlarmToDistrettoCompletedEventHandler _sendAlarmToDistrettoCompleted;
 
         /// <remarks/>
         public event _SendAlarmToDistrettoCompletedEventHandler _SendAlarmToDistrettoCompleted {
-            add { ep += value; }
-            remove { ep -= value; }
+            add { _sendAlarmToDistrettoCompleted += value; }
+            remove { _sendAlarmToDistrettoCompleted -= value; }
         }
-        private _PresaInCaricoCompletedEventHandler eq;
+        private _PresaInCaricoCompletedEventHandler _presaInCaricoCompleted;
 
         /// <remarks/>
         public event _PresaInCaricoCompletedEventHandler _PresaInCaricoCompleted {
-            add { eq += value; }
-            remove { eq -= value; }
+            add { _presaInCaricoCompleted += value; }
+            remove { _presaInCaricoCompleted -= value; }
         }
-        private ErogaAirCompletedEventHandler er;
+        private ErogaAirCompletedEventHandler erogaAirCompleted;
 
         /// <remarks/>
         public event ErogaAirCompletedEventHandler ErogaAirCompleted {
-            add { er += value; }
-            remove { er -= value; }
+            add { erogaAirCompleted += value; }
+            remove { erogaAirCompleted -= value; }
         }
-        private QueryProdottiCompletedEventHandler es;
+        private QueryProdottiCompletedEventHandler queryProdottiCompleted;
 
         /// <remarks/>
         public event QueryProdottiCompletedEventHandler QueryProdottiCompleted {
-            add { es += value; }
-            remove { es -= value; }
+            add { queryProdottiCompleted += value; }
+            remove { queryProdottiCompleted -= value; }
         }
-        private QueryRicetteCompletedEventHandler et;
+        private QueryRicetteCompletedEventHandler queryRicetteCompleted;
 
         /// <remarks/>
         public event QueryRicetteCompletedEventHandler QueryRicetteCompleted {
-            add { et += value; }
-            remove { et -= value; }
+            add { queryRicetteCompleted += value; }
+            remove { queryRicetteCompleted -= value; }
         }
-        private GraduatoriaAssistitiCompletedEventHandler eu;
+        private GraduatoriaAssistitiCompletedEventHandler graduatoriaAssistitiCompleted;
 
         /// <remarks/>
         public event GraduatoriaAssistitiCompletedEventHandler GraduatoriaAssistitiCompleted {
-            add { eu += value; }
-            remove { eu -= value; }
+            add { graduatoriaAssistitiCompleted += value; }
+            remove { graduatoriaAssistitiCompleted -= value; }
         }
-        private LoadAssRankAnniCompletedEventHandler ev;
+        private LoadAssRankAnniCompletedEventHandler loadAssRankAnniCompleted;
 
         /// <remarks/>
         public event LoadAssRankAnniCompletedEventHandler LoadAssRankAnniCompleted {
-            add { ev += value; }
-            remove { ev -= value; }
+            add { loadAssRankAnniCompleted += value; }
+            remove { loadAssRankAnniCompleted -= value; }
         }
-        private PD_LoadStandardPTCompletedEventHandler ew;
+        private PD_LoadStandardPTCompletedEventHandler pd_LoadStandardPTCompleted;
 
         /// <remarks/>
         public event PD_LoadStandardPTCompletedEventHandler PD_LoadStandardPTCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
+            add { pd_LoadStandardPTCompleted += value; }
+            remove { pd_LoadStandardPTCompleted -= value; }
         }
-        private PD_ListaErogazioniCompletedEventHandler ex;
+        private PD_ListaErogazioniCompletedEventHandler pd_ListaErogazioniCompleted;
 
         /// <remarks/>
         public event PD_ListaErogazioniCompletedEventHandler PD_ListaErogazioniCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { pd_ListaErogazioniCompleted += value; }
+            remove { pd_ListaErogazioniCompleted -= value; }
         }
-        private PD_LoadErogazioneCompletedEventHandler ey;
+        private PD_LoadErogazioneCompletedEventHandler pd_LoadErogazioneCompleted;
 
         /// <remarks/>
         public event PD_LoadErogazioneCompletedEventHandler PD_LoadErogazioneCompleted {
-            add { ey += value; }
-            remove { ey -= value; }
+            add { pd_LoadErogazioneCompleted += value; }
+            remove { pd_LoadErogazioneCompleted -= value; }
         }
-        private PD_LoadPTProdottiCompletedEventHandler ez;
+        private PD_LoadPTProdottiCompletedEventHandler pd_LoadPTProdottiCompleted;
 
         /// <remarks/>
         public event PD_LoadPTProdottiCompletedEventHandler PD_LoadPTProdottiCompleted {
-            add { ez += value; }
-            remove { ez -= value; }
+            add { pd_LoadPTProdottiCompleted += value; }
+            remove { pd_LoadPTProdottiCompleted -= value; }
         }
-        private PD_ErogaPTProdottixTurnoCompletedEventHandler fa;
+        private PD_ErogaPTProdottixTurnoCompletedEventHandler pd_ErogaPTProdottixTurnoCompleted;
 
         /// <remarks/>
         public event PD_ErogaPTProdottixTurnoCompletedEventHandler PD_ErogaPTProdottixTurnoCompleted {
-            add { fa += value; }
-            remove { fa -= value; }
+            add { pd_ErogaPTProdottixTurnoCompleted += value; }
+            remove { pd_ErogaPTProdottixTurnoCompleted -= value; }
         }
-        private PD_AggiornaErogazioneCompletedEventHandler fb;
+        private PD_AggiornaErogazioneCompletedEventHandler pd_AggiornaErogazioneCompleted;
 
         /// <remarks/>
         public event PD_AggiornaErogazioneCompletedEventHandler PD_AggiornaErogazioneCompleted {
-            add { fb += value; }
-            remove { fb -= value; }
+            add { pd_AggiornaErogazioneCompleted += value; }
+            remove { pd_AggiornaErogazioneCompleted -= value; }
         }
     }
 }

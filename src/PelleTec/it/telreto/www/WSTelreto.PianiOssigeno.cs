@@ -38,36 +38,36 @@ namespace PelleTec.it.telreto.www {
             } while (current != previous);
         }
 
-        private LoadOssigenoPTCompletedEventHandler dk;
+        private LoadOssigenoPTCompletedEventHandler loadOssigenoPTCompleted;
 
         /// <remarks/>
         public event LoadOssigenoPTCompletedEventHandler LoadOssigenoPTCompleted {
-            add { CombineEventHandler(ref this.dk, value); }
-            remove { RemoveEventHandler(ref this.dk, value); }
+            add { CombineEventHandler(ref this.loadOssigenoPTCompleted, value); }
+            remove { RemoveEventHandler(ref this.loadOssigenoPTCompleted, value); }
         }
         
-        private LoadAproteiciPTCompletedEventHandler dl;
+        private LoadAproteiciPTCompletedEventHandler loadAproteiciPTCompleted;
 
         /// <remarks/>
         public event LoadAproteiciPTCompletedEventHandler LoadAproteiciPTCompleted {
-            add { CombineEventHandler(ref this.dl, value); }
-            remove { RemoveEventHandler(ref this.dl, value); }
+            add { CombineEventHandler(ref this.loadAproteiciPTCompleted, value); }
+            remove { RemoveEventHandler(ref this.loadAproteiciPTCompleted, value); }
         }
         
-        private ClosePTCompletedEventHandler dm;
+        private ClosePTCompletedEventHandler closePTCompleted;
 
         /// <remarks/>
         public event ClosePTCompletedEventHandler ClosePTCompleted {
-            add { CombineEventHandler(ref this.dm, value); }
-            remove { RemoveEventHandler(ref this.dm, value); }
+            add { CombineEventHandler(ref this.closePTCompleted, value); }
+            remove { RemoveEventHandler(ref this.closePTCompleted, value); }
         }
         
-        private CloseAllPTCompletedEventHandler dn;
+        private CloseAllPTCompletedEventHandler closeAllPTCompleted;
 
         /// <remarks/>
         public event CloseAllPTCompletedEventHandler CloseAllPTCompleted {
-            add { CombineEventHandler(ref this.dn, value); }
-            remove { RemoveEventHandler(ref this.dn, value); }
+            add { CombineEventHandler(ref this.closeAllPTCompleted, value); }
+            remove { RemoveEventHandler(ref this.closeAllPTCompleted, value); }
         }
 
         /// <remarks/>
