@@ -404,7 +404,7 @@ namespace PelleTec
         {
             this.Cursor = Cursors.WaitCursor;
             RMyPTList rpt = new RMyPTList();
-            rpt.Title.Text = ((DevExpress.XtraGrid.Views.Grid.GridView)GV_MYPT.Views[0]).ViewCaption;
+            rpt.Title.Text = GV_MYPT.Views[0].ViewCaption;
             rpt.ASPBindingSource.DataSource = m_user;
             rpt.SpecBindingSource.DataSource = m_medico;
             rpt.DataSource = MyPTbindingSource.DataSource;

@@ -238,8 +238,7 @@ namespace PelleTec
             wsf = new WSTelreto();
             // The proxy is set before any service call, because the constructor calls the service
             // straight away.
-            ProxyAuth test = new ProxyAuth();
-            wsf.Proxy = (System.Net.IWebProxy)test.GetProxy();
+            wsf.Proxy = new ProxyAuth().GetProxy();
 
             m_user = user;
             this.LB_ASP.Text = m_user.ASP;
@@ -271,15 +270,15 @@ namespace PelleTec
                 this.LB_STRUTTURA.Text = "Dipartimento del Farmaco";
                 this.LB_UO.Text = "";
             }
-            ProntuarioPHTBindingSource.DataSource = (object)wsf.LoadProntuarioPHT(m_user.Prov, null, null, null);
-            ASPBindingSource.DataSource = (object)(m_ASPList = wsf.LoadASPList(m_user.Regione));
-            this.CB_PROV.EditValue = (object)m_user.Prov;
+            ProntuarioPHTBindingSource.DataSource = wsf.LoadProntuarioPHT(m_user.Prov, null, null, null);
+            ASPBindingSource.DataSource = m_ASPList = wsf.LoadASPList(m_user.Regione);
+            this.CB_PROV.EditValue = m_user.Prov;
             m_storico = wsf.LoadStorico(m_user.Prov, null);
             m_centri = wsf.LoadProviders(m_user.Prov);
-            CentriBindingSource.DataSource = (object)m_centri;
+            CentriBindingSource.DataSource = m_centri;
             // The same providers list backs both the centres and the pharmacies bindings.
-            FarmacieBindingSource.DataSource = (object)m_centri;
-            StoricoBindingSource.DataSource = (object)m_storico;
+            FarmacieBindingSource.DataSource = m_centri;
+            StoricoBindingSource.DataSource = m_storico;
             // CodASP is split into its first two characters and the three after them, so it must
             // be at least five characters long. For example, "AB123" gives "AB" and "123". A
             // shorter value makes Substring throw inside the constructor.
@@ -287,7 +286,7 @@ namespace PelleTec
             m_periodi = wsf.LoadPeriodi();
             m_uo = wsf.LoadBranche();
             m_Strutture = wsf.LoadStrutture(m_user.Prov, "A");
-            RegioniBindingSource.DataSource = (object)wsf.LoadRegioni();
+            RegioniBindingSource.DataSource = wsf.LoadRegioni();
             // Only templates of branch "22" (oxygen plans) are kept. ASKFORM_Load closes the form
             // when this list is empty, so every later step can assume at least one template.
             m_modello = wsf.LoadPTTemplate(m_user.Prov, "22", null, null); // Piani per ossigeno

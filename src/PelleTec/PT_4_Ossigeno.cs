@@ -46,7 +46,7 @@ namespace PelleTec
             m_idpt = idpt;
             InitializeComponent();
             wsf = new WSTelreto();
-            wsf.Proxy = (System.Net.IWebProxy)new ProxyAuth().GetProxy();
+            wsf.Proxy = new ProxyAuth().GetProxy();
         }
 
         private void InitializeComponent()

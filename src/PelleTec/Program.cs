@@ -25,7 +25,7 @@ namespace PelleTec
             try
             {
                 WSTelreto ws = new WSTelreto();
-                ws.Proxy = (System.Net.IWebProxy)new ProxyAuth().GetProxy();
+                ws.Proxy = new ProxyAuth().GetProxy();
                 login = ws.LoginUser(args[0], args[1]);
             }
             catch (Exception ex)

@@ -10,7 +10,7 @@ namespace PelleTec
     /// </summary>
     public class ProxyAuth
     {
-        public object GetProxy()
+        public IWebProxy GetProxy()
         {
             string address = ConfigurationManager.AppSettings["ProxyAddress"];
             if (String.IsNullOrEmpty(address))

@@ -85,7 +85,7 @@ namespace PelleTec.WebService {
         
         /// <summary>
         /// This runs once per finished async call, whether it succeeded, failed or was cancelled.
-        /// When this.fq is null the outcome is dropped without notice, including any error.
+        /// When AnnullaErroreFarmaciaCompleted is null the outcome is dropped without notice, including any error.
         /// </summary>
         private void OnAnnullaErroreFarmaciaOperationCompleted(object arg) {
             if ((this.AnnullaErroreFarmaciaCompleted != null)) {
@@ -131,7 +131,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindByAnagOperationCompleted(object arg) {
-            // When this.fr is null, the result and any error of the call are discarded.
+            // When FindByAnagCompleted is null, the result and any error of the call are discarded.
             if ((this.FindByAnagCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindByAnagCompleted(this, new FindByAnagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -173,7 +173,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindByCFOperationCompleted(object arg) {
-            // When this.fs is null, the result and any error of the call are discarded.
+            // When FindByCFCompleted is null, the result and any error of the call are discarded.
             if ((this.FindByCFCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindByCFCompleted(this, new FindByCFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -215,7 +215,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindFarmaOperationCompleted(object arg) {
-            // When this.ft is null, the result and any error of the call are discarded.
+            // When FindFarmaCompleted is null, the result and any error of the call are discarded.
             if ((this.FindFarmaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindFarmaCompleted(this, new FindFarmaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -261,7 +261,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindFarmaByIdOperationCompleted(object arg) {
-            // When this.fu is null, the result and any error of the call are discarded.
+            // When FindFarmaByIdCompleted is null, the result and any error of the call are discarded.
             if ((this.FindFarmaByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindFarmaByIdCompleted(this, new FindFarmaByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -303,7 +303,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFarmacoDPCbyAICOperationCompleted(object arg) {
-            // When this.fv is null, the result and any error of the call are discarded.
+            // When FarmacoDPCbyAICCompleted is null, the result and any error of the call are discarded.
             if ((this.FarmacoDPCbyAICCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FarmacoDPCbyAICCompleted(this, new FarmacoDPCbyAICCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -384,7 +384,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFarmacoDPCbyPattivoOperationCompleted(object arg) {
-            // When this.fx is null, the result and any error of the call are discarded.
+            // When FarmacoDPCbyPattivoCompleted is null, the result and any error of the call are discarded.
             if ((this.FarmacoDPCbyPattivoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FarmacoDPCbyPattivoCompleted(this, new FarmacoDPCbyPattivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -480,7 +480,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindPTByFarmaciaOperationCompleted(object arg) {
-            // When this.fz is null, the result and any error of the call are discarded.
+            // When FindPTByFarmaciaCompleted is null, the result and any error of the call are discarded.
             if ((this.FindPTByFarmaciaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindPTByFarmaciaCompleted(this, new FindPTByFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -528,7 +528,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindPTByBrancaOperationCompleted(object arg) {
-            // When this.ga is null, the result and any error of the call are discarded.
+            // When FindPTByBrancaCompleted is null, the result and any error of the call are discarded.
             if ((this.FindPTByBrancaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindPTByBrancaCompleted(this, new FindPTByBrancaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -570,7 +570,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindPTAIROperationCompleted(object arg) {
-            // When this.gb is null, the result and any error of the call are discarded.
+            // When FindPTAIRCompleted is null, the result and any error of the call are discarded.
             if ((this.FindPTAIRCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindPTAIRCompleted(this, new FindPTAIRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -622,7 +622,7 @@ namespace PelleTec.WebService {
         }
         
         private void OnFindMyPTByMeseOperationCompleted(object arg) {
-            // When this.gc is null, the result and any error of the call are discarded.
+            // When FindMyPTByMeseCompleted is null, the result and any error of the call are discarded.
             if ((this.FindMyPTByMeseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.FindMyPTByMeseCompleted(this, new FindMyPTByMeseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
